@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
 using System.Linq;
 using System.Text;
 using System.Net;
@@ -48,6 +50,32 @@ namespace ToonHUD_Updater
             {
                 Properties.Settings.Default.checkedVersion = "?";
                 serverError();
+            }
+        }
+
+        /// <summary>
+        /// Applies a preset file: every line "settingName=value" sets that setting, converted to the setting's type. Deletes the file afterwards if asked.
+        /// </summary>
+        /// <param name="file"></param>
+        /// <param name="deleteFile"></param>
+        public void readConfigFile(string file, bool deleteFile)
+        {
+            foreach (string line in File.ReadAllLines(file))
+            {
+                // Lines without "=" and names that are not settings are skipped.
+                string[] setting = line.Split(new char[] { '=' }, 2);
+                SettingsProperty property = setting.Length == 2 ? Properties.Settings.Default.Properties[setting[0]] : null;
+                if (property != null)
+                {
+                    // Colours are written as "R, G, B" or as a colour name, the same form the settings file uses.
+                    Properties.Settings.Default[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString(setting[1]);
+                }
+            }
+            Properties.Settings.Default.Save();
+
+            if (deleteFile)
+            {
+                File.Delete(file);
             }
         }
 

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using ToonHUD_Updater;
+using ToonHUD_Updater.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ToonHUD_Updater.Tests
+{
+    /// <summary>
+    /// Drives the program's own window as a user does: a temporary HOME for the saved settings, a new
+    /// working folder for the data folder, and a timer that answers the program's message boxes.
+    /// </summary>
+    static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+        public static DialogResult Answer = DialogResult.OK;
+        static string baseurl;
+
+        static Ui()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "toonhud-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("HOME", home);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, ".local/share"));
+            // Every load of the settings, the program's own Reset included, points it at the server of the test.
+            Settings.Default.SettingsLoaded += (s, e) => Settings.Default["baseurl"] = baseurl;
+        }
+
+        /// <summary>A new working folder, settings at their defaults, and the server the program asks.</summary>
+        public static string Fresh(string server)
+        {
+            baseurl = server;
+            string folder = Path.Combine(Path.GetTempPath(), "toonhud-run-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Directory.SetCurrentDirectory(folder);
+            Settings.Default.Reset();
+            Settings.Default.Reload();
+            Messages.Clear();
+            Answer = DialogResult.OK;
+            return folder;
+        }
+
+        /// <summary>An address on this machine where nothing listens.</summary>
+        public static string NoServer()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return "http://127.0.0.1:" + port + "/";
+        }
+
+        /// <summary>Starts the program's window and lets its start-up run.</summary>
+        public static MainWindow Open()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    Messages.Add((string)text.GetValue(box));
+                    box.DialogResult = Answer;
+                }
+            };
+            closer.Start();
+            var window = new MainWindow();
+            window.FormClosed += (s, e) => closer.Dispose();
+            window.Show();
+            Pump();
+            return window;
+        }
+
+        public static T Find<T>(Control window, string name) where T : Control
+        {
+            return (T)window.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(Control window, string name)
+        {
+            Find<Button>(window, name).PerformClick();
+            Pump();
+        }
+
+        /// <summary>Runs the window's messages until the condition holds, or for a moment without one.</summary>
+        public static void Pump(Func<bool> until = null, int seconds = 20)
+        {
+            DateTime end = DateTime.Now.AddSeconds(until == null ? 0.3 : seconds);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+                if (until != null && until()) return;
+            } while (DateTime.Now < end);
+            Assert.True(until == null, "the window did not reach the expected state in time");
+        }
+    }
+}

@@ -86,7 +86,7 @@ namespace ToonHUD_Updater
         {
             if(hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\scripts\\HudAnimations_tf.txt";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/scripts/HudAnimations_tf.txt";
 
                 if (File.Exists(file))
                 {
@@ -197,7 +197,7 @@ namespace ToonHUD_Updater
         {
             if (hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\scripts\\hudlayout.res";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/scripts/hudlayout.res";
 
                 if (File.Exists(file))
                 {
@@ -387,7 +387,7 @@ namespace ToonHUD_Updater
         {
             if (hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\resource\\ui\\MainMenuOverride.res";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/resource/ui/MainMenuOverride.res";
 
                 if (File.Exists(file))
                 {
@@ -521,7 +521,7 @@ namespace ToonHUD_Updater
         {
             if (hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\resource\\ui\\HudPlayerHealth.res";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/resource/ui/HudPlayerHealth.res";
 
                 if (File.Exists(file))
                 {
@@ -901,7 +901,7 @@ namespace ToonHUD_Updater
         {
             if (hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\resource\\ClientScheme.res";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/resource/ClientScheme.res";
 
                 if (File.Exists(file))
                 {
@@ -927,7 +927,7 @@ namespace ToonHUD_Updater
         {
             if (hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\resource\\ui\\HudDamageAccount.res";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/resource/ui/HudDamageAccount.res";
                 if (File.Exists(file))
                 {
                     StringBuilder edited = new StringBuilder();
@@ -961,7 +961,7 @@ namespace ToonHUD_Updater
         {
             if (hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\resource\\ui\\BaseChat.res";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/resource/ui/BaseChat.res";
                 if (File.Exists(file))
                 {
                     StringBuilder edited = new StringBuilder();
@@ -995,7 +995,7 @@ namespace ToonHUD_Updater
         {
             if (hudEnabled())
             {
-                string file = Properties.Settings.Default.customFolderPath + "\\toonhud\\resource\\SourceScheme.res";
+                string file = Properties.Settings.Default.customFolderPath + "/toonhud/resource/SourceScheme.res";
                 if (File.Exists(file))
                 {
                     StringBuilder edited = new StringBuilder();
@@ -1168,12 +1168,12 @@ namespace ToonHUD_Updater
         /// </summary>
         public void deleteCustomMenus()
         {
-            string path = Properties.Settings.Default.customFolderPath + "\\toonhud\\resource\\ui\\";
+            string path = Properties.Settings.Default.customFolderPath + "/toonhud/resource/ui/";
             string type = ".res";
 
             bool success = true;
 
-            string[] files = { "StatSummary", "LobbyContainerFrame", "LobbyPanel", "QuickplayDialog", "CharInfoPanel", "ClassLoadoutPanel", "CraftingPanel", "CharInfoArmorySubPanel", "StatSummary_Embedded", "LoadoutPresetPanel", "StatPanel_Base", "ItemSelectionPanel", "CharInfoLoadoutSubPanel", "econ\\BackpackPanel", "econ\\ItemPickupPanel" };
+            string[] files = { "StatSummary", "LobbyContainerFrame", "LobbyPanel", "QuickplayDialog", "CharInfoPanel", "ClassLoadoutPanel", "CraftingPanel", "CharInfoArmorySubPanel", "StatSummary_Embedded", "LoadoutPresetPanel", "StatPanel_Base", "ItemSelectionPanel", "CharInfoLoadoutSubPanel", "econ/BackpackPanel", "econ/ItemPickupPanel" };
 
             foreach (string file in files)
             {
@@ -1208,7 +1208,7 @@ namespace ToonHUD_Updater
         /// <param name="setting">Setting to save</param>
         public void deletePart(string deletetype, string path, string file, string setting=null)
         {
-            string hudFolderPath = Properties.Settings.Default.customFolderPath + "\\toonhud\\";
+            string hudFolderPath = Properties.Settings.Default.customFolderPath + "/toonhud/";
 
             string filepath = hudFolderPath + path + file;
 
@@ -1313,9 +1313,9 @@ namespace ToonHUD_Updater
         /// </summary>
         public void deleteToonHUD()
         {
-            if (folderExists(Properties.Settings.Default.customFolderPath + "\\toonhud"))
+            if (folderExists(Properties.Settings.Default.customFolderPath + "/toonhud"))
             {
-                DirectoryInfo d = new DirectoryInfo(Properties.Settings.Default.customFolderPath + "\\toonhud");
+                DirectoryInfo d = new DirectoryInfo(Properties.Settings.Default.customFolderPath + "/toonhud");
                 try
                 {
                     d.Delete(true);

@@ -25,38 +25,38 @@ namespace ToonHUD_Updater
             new string[] { "Button effect in class selection", "fixShowButtonEffectClassSelection", "Show a button effect in the class selection" },
             new string[] { "24 player scoreboard", "fixScoreboard24Players", "Show only 24 players instead of 32 in scoreboard" },
             new string[] { "Money Scout", "fixMoneyScout", "Centered in-world credits in MvM" },
-            new string[] { "# For the updater\\Chat on the top left corner", "fixTopLeftChat", "Move chat box to the top left corner of the screen" },
+            new string[] { "# For the updater/Chat on the top left corner", "fixTopLeftChat", "Move chat box to the top left corner of the screen" },
             new string[] { "Last damage done over the health", "fixLastDamageDone", "Show last damage done over the health" },
             new string[] { "On the bright side", "fixBrightSide", "Show \"On the bright side...\" message" },
-            new string[] { "# For the updater\\- Class model\\Hide class model", "fixHideClassImage", "Hide class image/model (still shows Spy's disguise class)" },
-            new string[] { "- Class model\\Side profile", "fixSideProfileClassModel", "Show side profile of the class model" },
-            new string[] { "- Class model\\Class model next to health", "fixClassImageNextToHealth", "Show class image/model next to the health bar" },
-            new string[] { "# For the updater\\- Class overrides\\- Medic\\Centered ubercharge meter", "fixCenteredUbercharge", "Show übercharge meter under the crosshair" },
-            new string[] { "- Class overrides\\- Demoman\\Custom stickybomb counter", "fixStickybombCounter", "Show the amount of deployed stickies as circles instead of numbers. Works only with the default Stickybomb Launcher!" },
-            new string[] { "- Class overrides\\- Demoman\\Big charge meter", "fixDemomanCharge", "Show big charge meter for Demoman's shields" },
-            new string[] { "# For the updater\\- Class overrides\\- Engineer\\Centered metal", "fixCenteredMetal", "Show metal value under the crosshair" },
-            new string[] { "- Class overrides\\- Scout\\Mad Milk meter", "fixMadMilkMeter", "Scout's drink meter for Mad Milk" },
-            new string[] { "# For the updater\\Big power meter", "fixPowerMeter", "Show big power meter for Stickybomb Launcher, Loose Cannon and Huntsman" },
-            new string[] { "- Health bar\\Hide health bar", "fixHideHealthBar", "Hide health bar" },
+            new string[] { "# For the updater/- Class model/Hide class model", "fixHideClassImage", "Hide class image/model (still shows Spy's disguise class)" },
+            new string[] { "- Class model/Side profile", "fixSideProfileClassModel", "Show side profile of the class model" },
+            new string[] { "- Class model/Class model next to health", "fixClassImageNextToHealth", "Show class image/model next to the health bar" },
+            new string[] { "# For the updater/- Class overrides/- Medic/Centered ubercharge meter", "fixCenteredUbercharge", "Show übercharge meter under the crosshair" },
+            new string[] { "- Class overrides/- Demoman/Custom stickybomb counter", "fixStickybombCounter", "Show the amount of deployed stickies as circles instead of numbers. Works only with the default Stickybomb Launcher!" },
+            new string[] { "- Class overrides/- Demoman/Big charge meter", "fixDemomanCharge", "Show big charge meter for Demoman's shields" },
+            new string[] { "# For the updater/- Class overrides/- Engineer/Centered metal", "fixCenteredMetal", "Show metal value under the crosshair" },
+            new string[] { "- Class overrides/- Scout/Mad Milk meter", "fixMadMilkMeter", "Scout's drink meter for Mad Milk" },
+            new string[] { "# For the updater/Big power meter", "fixPowerMeter", "Show big power meter for Stickybomb Launcher, Loose Cannon and Huntsman" },
+            new string[] { "- Health bar/Hide health bar", "fixHideHealthBar", "Hide health bar" },
             new string[] { "Custom target id", "fixCustomTargetID", "Replace target IDs with a less visible version" },
             new string[] { "Custom target health bars", "fixCustomTargetHealth", "Replace target health bars with the same health bar you are using" },
             new string[] { null, "fixHealthCrossDefault", "TF2's default health bar / custom one if you have one in you custom folder" },
             new string[] { null, "fixHealthCrossCross", "Cross" },
-            new string[] { "- Health bar\\- Health bar shapes\\Bar", "fixHealthCrossBar", "Bar" },
-            new string[] { "- Health bar\\- Health bar shapes\\Circle", "fixHealthCrossCircle", "Circle" },
-            new string[] { "- Health bar\\- Health bar shapes\\Square", "fixHealthCrossSquare", "Square" },
-            new string[] { "- Health bar\\Small health bar", "fixSmallHealthBar", "Smaller health bar" },
-            new string[] { "- Health bar\\Big health bar", "fixBigHealthBar", "Bigger health bar" },
+            new string[] { "- Health bar/- Health bar shapes/Bar", "fixHealthCrossBar", "Bar" },
+            new string[] { "- Health bar/- Health bar shapes/Circle", "fixHealthCrossCircle", "Circle" },
+            new string[] { "- Health bar/- Health bar shapes/Square", "fixHealthCrossSquare", "Square" },
+            new string[] { "- Health bar/Small health bar", "fixSmallHealthBar", "Smaller health bar" },
+            new string[] { "- Health bar/Big health bar", "fixBigHealthBar", "Bigger health bar" },
             new string[] { null, "fixOverhealDefault", "Default overheal cross / custom one if you have one in you custom folder" },
             new string[] { null, "fixOverhealHide", "Hide low health/overheal cross" },
             new string[] { null, "fixOverhealCross", "Cross" },
-            new string[] { "- Overheal crosses\\Bar", "fixOverhealBar", "Bar" },
-            new string[] { "- Overheal crosses\\Circle", "fixOverhealCircle", "Circle" },
-            new string[] { "- Overheal crosses\\Square", "fixOverhealSquare", "Square" },
-            new string[] { "- Overheal crosses\\Blot", "fixOverhealBlot", "Blot" },
-            new string[] { "- Overheal crosses\\Flower", "fixOverhealFlower", "Flower" },
-            new string[] { "- Overheal crosses\\Heart", "fixOverhealHeart", "Heart" },
-            new string[] { "- Overheal crosses\\Star", "fixOverhealStar", "Star" },
+            new string[] { "- Overheal crosses/Bar", "fixOverhealBar", "Bar" },
+            new string[] { "- Overheal crosses/Circle", "fixOverhealCircle", "Circle" },
+            new string[] { "- Overheal crosses/Square", "fixOverhealSquare", "Square" },
+            new string[] { "- Overheal crosses/Blot", "fixOverhealBlot", "Blot" },
+            new string[] { "- Overheal crosses/Flower", "fixOverhealFlower", "Flower" },
+            new string[] { "- Overheal crosses/Heart", "fixOverhealHeart", "Heart" },
+            new string[] { "- Overheal crosses/Star", "fixOverhealStar", "Star" },
             new string[] { null, "fixSmallerKillfeed", "Shows 8 smaller death notices" },
             new string[] { null, "fixDisguiseAnimation", "Show the animation when disguising or undisguising" },
             new string[] { null, "fixRemoveShine", "Remove shine from scoreboard, CTF panel, winpanel etc." },
@@ -162,7 +162,7 @@ namespace ToonHUD_Updater
             // not installed without touching the disk.
             if (Properties.Settings.Default.customFolderPath != "")
             {
-                return toonhud.folderExists(Properties.Settings.Default.customFolderPath+"\\toonhud");
+                return toonhud.folderExists(Properties.Settings.Default.customFolderPath+"/toonhud");
             } else {
                 return false;
             }
@@ -320,7 +320,7 @@ namespace ToonHUD_Updater
             //demo/powermeter
             if (fixPowerMeter.Checked && fixDemomanCharge.Checked)
             {
-                installFix("# For the updater\\- Class overrides\\- Demoman\\Big charge and power meter", fixPowerMeter);
+                installFix("# For the updater/- Class overrides/- Demoman/Big charge and power meter", fixPowerMeter);
             }
         }
 
@@ -375,7 +375,7 @@ namespace ToonHUD_Updater
         //checks if ToonHUD is downloaded
         private bool hudDownloaded()
         {
-            return toonhud.folderExists(Properties.Settings.Default.dataFolder + "\\toonhud");
+            return toonhud.folderExists(Properties.Settings.Default.dataFolder + "/toonhud");
         }
 
         //checks if updater is run for the first time
@@ -411,7 +411,7 @@ namespace ToonHUD_Updater
         {
             // Any existing copy in the custom folder is removed first so the moved files replace
             // it rather than merge with stale ones.
-            if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + "\\toonhud"))
+            if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + "/toonhud"))
             {
                 toonhud.deleteToonHUD();
             }
@@ -423,7 +423,7 @@ namespace ToonHUD_Updater
         //delete ToonHUD from TF2 custom folder if it exists
         public void disableToonHUD()
         {
-            if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + "\\toonhud"))
+            if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + "/toonhud"))
             {
                 toonhud.deleteToonHUD();
             }
@@ -462,7 +462,7 @@ namespace ToonHUD_Updater
             webClient.DownloadFileCompleted += (s, e) =>
             {
                 try {
-                    ZipFile zip = ZipFile.Read(Properties.Settings.Default.dataFolder + "\\ToonHUD.zip");
+                    ZipFile zip = ZipFile.Read(Properties.Settings.Default.dataFolder + "/ToonHUD.zip");
                     status("Extracting...");
                     foreach (ZipEntry e2 in zip)
                     {
@@ -477,7 +477,7 @@ namespace ToonHUD_Updater
                     status("Enabling Default preset...");
                     // The Default preset is applied only after every entry is extracted, because
                     // it is read from the freshly extracted updaterPresets folder.
-                    toonhud.readConfigFile(Properties.Settings.Default.dataFolder + "\\updaterPresets\\Default.txt", true);
+                    toonhud.readConfigFile(Properties.Settings.Default.dataFolder + "/updaterPresets/Default.txt", true);
                     progressBar.Visible = false;
                     buttonStatusSwitch("installCompleted");
                 }
@@ -492,7 +492,7 @@ namespace ToonHUD_Updater
             };
             // DownloadFileAsync returns at once. The progress and completion handlers must already
             // be attached here, or early progress and the completion event would be missed.
-            webClient.DownloadFileAsync(new Uri(server), Properties.Settings.Default.dataFolder + "\\ToonHUD.zip");
+            webClient.DownloadFileAsync(new Uri(server), Properties.Settings.Default.dataFolder + "/ToonHUD.zip");
         }
         //checks that a zip entry resolves to a location inside the given folder
         private static bool entryStaysInFolder(string baseFolder, string entryName)

@@ -828,7 +828,7 @@ namespace ToonHUD_Updater
             {
                 // Any existing HUD folder is removed first, so the copy does not merge with stale
                 // files.
-                if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + @"\toonhud"))
+                if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + @"/toonhud"))
                 {
                     toonhud.deleteToonHUD();
                 }
@@ -858,12 +858,12 @@ namespace ToonHUD_Updater
         /// </summary>
         public void installFix(string folder = null, CheckBox fix = null)
         {
-            string overridesFolder = Properties.Settings.Default.customFolderPath + @"\toonhud\Overrides";
-            string toonhudFolder = Properties.Settings.Default.customFolderPath + @"\toonhud";
+            string overridesFolder = Properties.Settings.Default.customFolderPath + @"/toonhud/Overrides";
+            string toonhudFolder = Properties.Settings.Default.customFolderPath + @"/toonhud";
 
             if (fix == null)
             {
-                if (toonhud.fixInstaller(overridesFolder + @"\" + folder, toonhudFolder, null) == false)
+                if (toonhud.fixInstaller(overridesFolder + @"/" + folder, toonhudFolder, null) == false)
                 {
                     aspectratio169.Checked = true;
                     Properties.Settings.Default.aspectRatio43 = false;
@@ -880,7 +880,7 @@ namespace ToonHUD_Updater
             }
             else if (fix.Checked)
             {
-                if (toonhud.fixInstaller(overridesFolder + @"\" + folder, toonhudFolder, fix.Name) == false)
+                if (toonhud.fixInstaller(overridesFolder + @"/" + folder, toonhudFolder, fix.Name) == false)
                 {
                     fix.Checked = false;
                 }
@@ -894,10 +894,10 @@ namespace ToonHUD_Updater
         {
             if (fontmode.Checked)
             {
-                string fontVersionsFolder = Properties.Settings.Default.customFolderPath + @"\toonhud\Overrides\- Fonts";
-                string toonhudFolder = Properties.Settings.Default.customFolderPath + @"\toonhud";
+                string fontVersionsFolder = Properties.Settings.Default.customFolderPath + @"/toonhud/Overrides/- Fonts";
+                string toonhudFolder = Properties.Settings.Default.customFolderPath + @"/toonhud";
 
-                if (toonhud.fixInstaller(fontVersionsFolder + @"\" + folder, toonhudFolder, fontmode.Name) == false)
+                if (toonhud.fixInstaller(fontVersionsFolder + @"/" + folder, toonhudFolder, fontmode.Name) == false)
                 {
                     fontmode.Checked = false;
                 }
@@ -913,17 +913,17 @@ namespace ToonHUD_Updater
         {
             if (cross.Checked)
             {
-                string healthCrossesFolder = Properties.Settings.Default.customFolderPath + @"\toonhud\Overrides\Health Crosses";
-                string overridesFolder = Properties.Settings.Default.customFolderPath + @"\toonhud\Overrides";
-                string toonhudFolder = Properties.Settings.Default.customFolderPath + @"\toonhud";
+                string healthCrossesFolder = Properties.Settings.Default.customFolderPath + @"/toonhud/Overrides/Health Crosses";
+                string overridesFolder = Properties.Settings.Default.customFolderPath + @"/toonhud/Overrides";
+                string toonhudFolder = Properties.Settings.Default.customFolderPath + @"/toonhud";
 
-                if (toonhud.fixInstaller(overridesFolder + @"\Show Health Cross", toonhudFolder, cross.Name) == false)
+                if (toonhud.fixInstaller(overridesFolder + @"/Show Health Cross", toonhudFolder, cross.Name) == false)
                 {
                     cross.Checked = false;
                 }
                 else
                 {
-                    if (toonhud.fixInstaller(healthCrossesFolder + @"\" + folder, toonhudFolder, cross.Name) == false)
+                    if (toonhud.fixInstaller(healthCrossesFolder + @"/" + folder, toonhudFolder, cross.Name) == false)
                     {
                         cross.Checked = false;
                     }

@@ -304,88 +304,88 @@ namespace ToonHUD_Updater
                 // Each entry names a kind ("file" or "folder"), a folder relative to the display's
                 // root, a file name ("" for folders), and an optional setting name. Entries given
                 // null name no setting.
-                toonhud.deletePart("file", @"materials\hud\", "health_dead.vtf", null);
+                toonhud.deletePart("file", @"materials/hud/", "health_dead.vtf", null);
             }
             if (fixHealthCrossDefault.Checked)
             {
-                toonhud.deletePart("file", @"materials\hud\", "health_bg.vtf", null);
-                toonhud.deletePart("file", @"materials\hud\", "health_color.vtf", null);
+                toonhud.deletePart("file", @"materials/hud/", "health_bg.vtf", null);
+                toonhud.deletePart("file", @"materials/hud/", "health_color.vtf", null);
             }
             if (fixOverhealDefault.Checked)
             {
-                toonhud.deletePart("file", @"materials\hud\", "health_over_bg.vtf", null);
+                toonhud.deletePart("file", @"materials/hud/", "health_over_bg.vtf", null);
             }
             if (deleteMOTD.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "TextWindow.res", "deleteMOTD");
+                toonhud.deletePart("file", @"resource/ui/", "TextWindow.res", "deleteMOTD");
             }
             if (deleteClosedCaptions.Checked)
             {
-                toonhud.deletePart("file", @"resource\", "closecaption_english.dat", "deleteClosedCaptions");
-                toonhud.deletePart("file", @"resource\", "closecaption_english.txt", "deleteClosedCaptions");
+                toonhud.deletePart("file", @"resource/", "closecaption_english.dat", "deleteClosedCaptions");
+                toonhud.deletePart("file", @"resource/", "closecaption_english.txt", "deleteClosedCaptions");
             }
             if (deleteClassSelection.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "ClassSelection.res", "deleteClassSelection");
+                toonhud.deletePart("file", @"resource/ui/", "ClassSelection.res", "deleteClassSelection");
             }
             if (deleteTeamMenu.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "TeamMenu.res", "deleteTeamMenu");
+                toonhud.deletePart("file", @"resource/ui/", "TeamMenu.res", "deleteTeamMenu");
             }
             if (deleteScoreboard.Checked)
             {
                 // Removing the scoreboard also removes the MvM scoreboard panels that go with it.
-                toonhud.deletePart("file", @"resource\ui\", "ScoreBoard.res", "deleteScoreboard");
-                toonhud.deletePart("file", @"resource\ui\", "MvMScoreboard.res", null);
-                toonhud.deletePart("file", @"resource\ui\", "MvMCreditSpendPanel.res", null);
-                toonhud.deletePart("file", @"resource\ui\", "MvMCreditSubPanel.res", null);
-                toonhud.deletePart("file", @"resource\ui\", "MvMScoreboardEnemyInfo.res", null);                
+                toonhud.deletePart("file", @"resource/ui/", "ScoreBoard.res", "deleteScoreboard");
+                toonhud.deletePart("file", @"resource/ui/", "MvMScoreboard.res", null);
+                toonhud.deletePart("file", @"resource/ui/", "MvMCreditSpendPanel.res", null);
+                toonhud.deletePart("file", @"resource/ui/", "MvMCreditSubPanel.res", null);
+                toonhud.deletePart("file", @"resource/ui/", "MvMScoreboardEnemyInfo.res", null);                
             }
             if (deleteMainMenu.Checked)
             {
                 // Removing the main menu also removes the quickplay dialog and the training
                 // folder. These are the same items the two separate menu options below remove on
                 // their own.
-                toonhud.deletePart("file", @"resource\ui\", "MainMenuOverride.res", "deleteMainMenu");
-                toonhud.deletePart("file", @"resource\ui\", "QuickPlayDialog.res", null);
-                toonhud.deletePart("folder", @"resource\ui\training", "", null);
+                toonhud.deletePart("file", @"resource/ui/", "MainMenuOverride.res", "deleteMainMenu");
+                toonhud.deletePart("file", @"resource/ui/", "QuickPlayDialog.res", null);
+                toonhud.deletePart("folder", @"resource/ui/training", "", null);
             }
             if (deleteMMQuickplayPanel.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "QuickPlayDialog.res", "deleteMMQuickplayPanel");
+                toonhud.deletePart("file", @"resource/ui/", "QuickPlayDialog.res", "deleteMMQuickplayPanel");
             }
             if (deleteMMTrainingPanel.Checked)
             {
-                toonhud.deletePart("folder", @"resource\ui\training", "", "deleteMMTrainingPanel");
+                toonhud.deletePart("folder", @"resource/ui/training", "", "deleteMMTrainingPanel");
             }
             if (deleteTeamMenu.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "TeamMenu.res", "deleteTeamMenu");
+                toonhud.deletePart("file", @"resource/ui/", "TeamMenu.res", "deleteTeamMenu");
             }
             if (deleteSourceScheme.Checked)
             {
-                toonhud.deletePart("file", @"resource\", "SourceScheme.res", "deleteSourceScheme");
+                toonhud.deletePart("file", @"resource/", "SourceScheme.res", "deleteSourceScheme");
             }
             if (deleteMapInfoMenu.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "MapInfoMenu.res", "deleteMapInfoMenu");
+                toonhud.deletePart("file", @"resource/ui/", "MapInfoMenu.res", "deleteMapInfoMenu");
             }
             if (deleteIntroMenu.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "IntroMenu.res", "deleteIntroMenu");
+                toonhud.deletePart("file", @"resource/ui/", "IntroMenu.res", "deleteIntroMenu");
             }
             if (deleteVotePanel.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\", "VoteHud.res", "deleteVotePanel");
+                toonhud.deletePart("file", @"resource/ui/", "VoteHud.res", "deleteVotePanel");
             }
             if (deletePopupNotification.Checked)
             {
-                toonhud.deletePart("file", @"resource\ui\econ\", "NotificationToastContainer.res", null);
-                toonhud.deletePart("file", @"resource\ui\econ\", "GenericNotificationToast.res", "deletePopupNotification");
+                toonhud.deletePart("file", @"resource/ui/econ/", "NotificationToastContainer.res", null);
+                toonhud.deletePart("file", @"resource/ui/econ/", "GenericNotificationToast.res", "deletePopupNotification");
             }
             if (deleteControlPointIcons.Checked)
             {
-                toonhud.deletePart("folder", @"materials\sprites", "", "deleteControlPointIcons");
+                toonhud.deletePart("folder", @"materials/sprites", "", "deleteControlPointIcons");
             }
             if (deleteMenus.Checked)
             {

@@ -65,10 +65,10 @@ namespace ToonHUD_Updater.Tests
             var closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                    Messages.Add((string)text.GetValue(box));
+                    if (text != null) Messages.Add((string)text.GetValue(box));
                     box.DialogResult = Answer;
                 }
             };
@@ -80,9 +80,38 @@ namespace ToonHUD_Updater.Tests
             return window;
         }
 
+        /// <summary>Starts the server stand-in on a free port of this machine and points the program at it.</summary>
+        public static global::HudServer.HudServer Serve(string version)
+        {
+            var server = new global::HudServer.HudServer(new Uri(NoServer()).Port, version);
+            Fresh(server.Url);
+            return server;
+        }
+
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "toonhud-custom-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>Browse on the Settings page, choosing the given folder in the folder dialog.</summary>
+        public static void Browse(MainWindow window, string folder)
+        {
+            var dialog = (FolderBrowserDialog)typeof(MainWindow).GetField("folderBrowserDialog1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(window);
+            dialog.SelectedPath = folder;
+            Click(window, "folderPath");
+        }
+
         public static T Find<T>(Control window, string name) where T : Control
         {
             return (T)window.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>The status text at the bottom of the window.</summary>
+        public static string Status(Control window)
+        {
+            return Find<StatusStrip>(window, "statusStrip").Items["descriptionLabel"].Text;
         }
 
         public static void Click(Control window, string name)

@@ -103,6 +103,22 @@ namespace ToonHUD_Updater.Tests
             Click(window, "folderPath");
         }
 
+        /// <summary>First download on the Settings page: Browse to the folder, Download, and wait for the install.</summary>
+        public static void Install(MainWindow window, string folder)
+        {
+            Browse(window, folder);
+            Click(window, "settingsSaveButton");
+            Pump(() => Find<Button>(window, "frontPageSaveButton").Text == "Start TF2");
+        }
+
+        /// <summary>Opens a page of the window as a click on its tab does.</summary>
+        public static void Tab(Control window, string page)
+        {
+            var tabs = Find<TabControl>(window, "mainMenu");
+            tabs.SelectedTab = tabs.TabPages[page];
+            Pump();
+        }
+
         public static T Find<T>(Control window, string name) where T : Control
         {
             return (T)window.Controls.Find(name, true).Single();

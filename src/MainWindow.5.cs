@@ -201,11 +201,10 @@ namespace ToonHUD_Updater
             var pairedButton = colorButtons.Find(
                 delegate(Button btn)
                 {
-                    // Strips the last six characters of the reset button's name to get its colour
-                    // button, so "colorKillfeedDarkReset" pairs with "colorKillfeedDark". Every
-                    // reset button's name must end in a six-character suffix such as "Reset", or
-                    // no button matches and nothing changes.
-                    return btn.Name == resetbutton.Name.Remove(resetbutton.Name.Length - 6);
+                    // The reset button's Tag names its colour button, so "button1" (Tag
+                    // "colorHeal") pairs with "colorHeal". A reset button without that Tag matches
+                    // no button and changes nothing.
+                    return btn.Name == (string)resetbutton.Tag;
                 }
             );
             // Find returns null when no colour button has the derived name; the reset is then

@@ -111,12 +111,43 @@ namespace ToonHUD_Updater.Tests
             Pump(() => Find<Button>(window, "frontPageSaveButton").Text == "Start TF2");
         }
 
-        /// <summary>Opens a page of the window as a click on its tab does.</summary>
+        /// <summary>Opens a page of the window, and the pages around it, as clicks on their tabs do.</summary>
         public static void Tab(Control window, string page)
         {
-            var tabs = Find<TabControl>(window, "mainMenu");
-            tabs.SelectedTab = tabs.TabPages[page];
+            for (Control tab = Find<TabPage>(window, page); tab != null; tab = tab.Parent)
+            {
+                if (tab is TabPage) ((TabControl)tab.Parent).SelectedTab = (TabPage)tab;
+            }
             Pump();
+        }
+
+        /// <summary>A click on a check box or radio button, with the state change the click makes.</summary>
+        public static void Toggle(Control window, string name)
+        {
+            Raise(Find<Control>(window, name), "OnClick");
+        }
+
+        /// <summary>The mouse moving over a control.</summary>
+        public static void Hover(Control window, string name)
+        {
+            Raise(Find<Control>(window, name), "OnMouseEnter");
+        }
+
+        static void Raise(Control control, string handler)
+        {
+            control.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Pump();
+        }
+
+        /// <summary>A copy of the sample HUD in a new custom folder, with HUD editing on.</summary>
+        public static string SampleHud()
+        {
+            string custom = NewFolder();
+            var functions = new Functions();
+            functions.DirectoryCopy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample"), custom, true);
+            Settings.Default.customFolderPath = custom;
+            Settings.Default.enabled = true;
+            return custom + "/toonhud/";
         }
 
         public static T Find<T>(Control window, string name) where T : Control

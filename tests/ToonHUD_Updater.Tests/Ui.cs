@@ -61,6 +61,18 @@ namespace ToonHUD_Updater.Tests
         /// <summary>Starts the program's window and lets its start-up run.</summary>
         public static MainWindow Open()
         {
+            var closer = Answering();
+            var window = new MainWindow();
+            window.FormClosed += (s, e) => closer.Dispose();
+            window.Show();
+            Pump();
+            return window;
+        }
+
+        /// <summary>Starts the server stand-in on a free port of this machine and points the program at it.</summary>
+        /// <summary>Answers the program's modal dialogs on this thread with Answer, noting the texts of its message boxes.</summary>
+        public static IDisposable Answering()
+        {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += (s, e) =>
@@ -73,14 +85,9 @@ namespace ToonHUD_Updater.Tests
                 }
             };
             closer.Start();
-            var window = new MainWindow();
-            window.FormClosed += (s, e) => closer.Dispose();
-            window.Show();
-            Pump();
-            return window;
+            return closer;
         }
 
-        /// <summary>Starts the server stand-in on a free port of this machine and points the program at it.</summary>
         public static global::HudServer.HudServer Serve(string version)
         {
             var server = new global::HudServer.HudServer(new Uri(NoServer()).Port, version);

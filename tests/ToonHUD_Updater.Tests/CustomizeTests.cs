@@ -192,7 +192,7 @@ namespace ToonHUD_Updater.Tests
                 Assert.Equal(font + " 1250", Ui.Find<Label>(window, "primaryFontLabel").Text);
 
                 Ui.Find<TextBox>(window, "primaryFontTextbox").Text = "Typed Font";
-                Raise(Ui.Find<TextBox>(window, "primaryFontTextbox"), "OnLeave");
+                Ui.Raise(Ui.Find<TextBox>(window, "primaryFontTextbox"), "OnLeave");
                 Assert.Equal("Typed Font 1250", Ui.Find<Label>(window, "primaryFontLabel").Text);
                 Assert.Equal("", list.SelectedItem);
             }
@@ -216,12 +216,6 @@ namespace ToonHUD_Updater.Tests
                 Ui.Hover(window, "deleteMOTD");
                 Assert.StartsWith("Remove ToonHUD's MOTD screen", Ui.Status(window));
             }
-        }
-
-        static void Raise(Control control, string handler)
-        {
-            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { System.EventArgs.Empty });
-            Ui.Pump();
         }
     }
 }

@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using ToonHUD_Updater;
 using ToonHUD_Updater.Properties;
 using Xunit;
 
@@ -23,10 +22,10 @@ namespace ToonHUD_Updater.Tests
         public static readonly List<string> Messages = new List<string>();
         public static DialogResult Answer = DialogResult.OK;
         static string baseurl;
+        static readonly string home = Path.Combine(Path.GetTempPath(), "updater-tests-" + Guid.NewGuid().ToString("N"));
 
         static Ui()
         {
-            string home = Path.Combine(Path.GetTempPath(), "toonhud-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(home);
             Environment.SetEnvironmentVariable("HOME", home);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, ".local/share"));
@@ -35,17 +34,14 @@ namespace ToonHUD_Updater.Tests
         }
 
         /// <summary>A new working folder, settings at their defaults, and the server the program asks.</summary>
-        public static string Fresh(string server)
+        public static void Fresh(string server)
         {
             baseurl = server;
-            string folder = Path.Combine(Path.GetTempPath(), "toonhud-run-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            Directory.SetCurrentDirectory(folder);
+            Directory.SetCurrentDirectory(NewFolder());
             Settings.Default.Reset();
             Settings.Default.Reload();
             Messages.Clear();
             Answer = DialogResult.OK;
-            return folder;
         }
 
         /// <summary>An address on this machine where nothing listens.</summary>
@@ -69,7 +65,6 @@ namespace ToonHUD_Updater.Tests
             return window;
         }
 
-        /// <summary>Starts the server stand-in on a free port of this machine and points the program at it.</summary>
         /// <summary>Answers the program's modal dialogs on this thread with Answer, noting the texts of its message boxes.</summary>
         public static IDisposable Answering()
         {
@@ -88,6 +83,7 @@ namespace ToonHUD_Updater.Tests
             return closer;
         }
 
+        /// <summary>Starts the server stand-in on a free port of this machine and points the program at it.</summary>
         public static global::HudServer.HudServer Serve(string version)
         {
             var server = new global::HudServer.HudServer(new Uri(NoServer()).Port, version);
@@ -97,7 +93,7 @@ namespace ToonHUD_Updater.Tests
 
         public static string NewFolder()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "toonhud-custom-" + Guid.NewGuid().ToString("N"));
+            string folder = Path.Combine(home, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
         }
@@ -140,7 +136,8 @@ namespace ToonHUD_Updater.Tests
             Raise(Find<Control>(window, name), "OnMouseEnter");
         }
 
-        static void Raise(Control control, string handler)
+        /// <summary>Raises an event of a control as the user's action does, through its protected On... method.</summary>
+        public static void Raise(Control control, string handler)
         {
             control.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
             Pump();

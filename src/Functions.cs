@@ -1173,7 +1173,7 @@ namespace ToonHUD_Updater
 
             bool success = true;
 
-            string[] files = { "StatSummary", "LobbyContainerFrame", "LobbyPanel", "QuickplayDialog", "CharInfoPanel", "ClassLoadoutPanel", "CraftingPanel", "CharInfoArmorySubPanel", "StatSummary_Embedded", "LoadoutPresetPanel", "StatPanel_Base", "ItemSelectionPanel", "CharInfoLoadoutSubPanel", "econ/BackpackPanel", "econ/ItemPickupPanel" };
+            string[] files = { "StatSummary", "LobbyContainerFrame", "LobbyPanel", "QuickPlayDialog", "CharInfoPanel", "ClassLoadoutPanel", "CraftingPanel", "CharInfoArmorySubPanel", "StatSummary_Embedded", "LoadoutPresetPanel", "StatPanel_Base", "ItemSelectionPanel", "CharInfoLoadoutSubPanel", "econ/BackpackPanel", "econ/ItemPickupPanel" };
 
             foreach (string file in files)
             {

@@ -652,15 +652,15 @@ namespace ToonHUD_Updater
             //aspect ratio radio boxes
             if (Properties.Settings.Default.selectedAspectRatio == "16:9")
             {
-                aspectratio169.Select();
+                aspectratio169.Checked = true;
             }
             else if (Properties.Settings.Default.selectedAspectRatio == "16:10")
             {
-                aspectratio1610.Select();
+                aspectratio1610.Checked = true;
             }
             else if (Properties.Settings.Default.selectedAspectRatio == "4:3")
             {
-                aspectratio43.Select();
+                aspectratio43.Checked = true;
             }
             //custom folder path
             folderPathLabel.Text = Properties.Settings.Default.customFolderPath;

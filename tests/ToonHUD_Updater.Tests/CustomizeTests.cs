@@ -11,22 +11,30 @@ namespace ToonHUD_Updater.Tests
     public class CustomizeTests
     {
         [Fact]
-        public void SettingsSaveWithNewAspectRatioReinstallsHud()
+        public void SettingsShowSavedAspectRatioAfterRestartAndSaveReinstallsHud()
         {
             using (var server = Ui.Serve("1.0"))
-            using (var window = Ui.Open())
             {
                 string custom = Ui.NewFolder();
-                Ui.Install(window, custom);
-                Ui.Tab(window, "tab_settings");
+                using (var window = Ui.Open())
+                {
+                    Ui.Find<RadioButton>(window, "aspectratio43").PerformClick();
+                    Ui.Install(window, custom);
+                }
+                using (var window = Ui.Open())
+                {
+                    Ui.Tab(window, "tab_settings");
+                    Assert.True(Ui.Find<RadioButton>(window, "aspectratio43").Checked);
+                    Assert.False(Ui.Find<RadioButton>(window, "aspectratio169").Checked);
 
-                Ui.Find<RadioButton>(window, "aspectratio1610").PerformClick();
-                Assert.Equal("Save", Ui.Find<Button>(window, "settingsSaveButton").Text);
-                Ui.Click(window, "settingsSaveButton");
+                    Ui.Find<RadioButton>(window, "aspectratio169").PerformClick();
+                    Assert.Equal("Save", Ui.Find<Button>(window, "settingsSaveButton").Text);
+                    Ui.Click(window, "settingsSaveButton");
 
-                Assert.Contains("16:10", File.ReadAllText(custom + "/toonhud/resource/ui/HudAspectRatio.res"));
-                Assert.True(Settings.Default.aspectRatio1610);
-                Assert.Equal("16:10", Settings.Default.selectedAspectRatio);
+                    Assert.Contains("16:9", File.ReadAllText(custom + "/toonhud/resource/ui/HudAspectRatio.res"));
+                    Assert.False(Settings.Default.aspectRatio43);
+                    Assert.Equal("16:9", Settings.Default.selectedAspectRatio);
+                }
             }
         }
 

@@ -174,7 +174,7 @@ namespace ToonHUD_Updater.Tests
         }
 
         [Fact]
-        public void DeletePartRemovesFileOrFolderAndRecordsIt()
+        public void DeletePartAndDeleteCustomMenusRemoveFilesAndRecordIt()
         {
             Ui.Fresh(Ui.NoServer());
             string hud = Ui.SampleHud();
@@ -186,6 +186,12 @@ namespace ToonHUD_Updater.Tests
             Assert.False(Directory.Exists(hud + "materials/sprites"));
             Assert.True(Settings.Default.deleteVotePanel);
             Assert.True(Settings.Default.deleteControlPointIcons);
+
+            functions.deleteCustomMenus();
+            Assert.False(File.Exists(hud + "resource/ui/QuickPlayDialog.res"));
+            Assert.False(File.Exists(hud + "resource/ui/econ/BackpackPanel.res"));
+            Assert.True(File.Exists(hud + "resource/ui/ClassSelection.res"));
+            Assert.True(Settings.Default.deleteMenus);
 
             Settings.Default.enabled = false;
             functions.deletePart("file", "resource/ui/", "IntroMenu.res", "deleteIntroMenu");

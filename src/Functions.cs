@@ -541,6 +541,10 @@ namespace ToonHUD_Updater
                         {
                             edited.Append(changeValue(line, "1") + "\r\n");
                         }
+                        else if (!Properties.Settings.Default.fixCrosshairShadowBlur && searchString(line, "// FCS1 2"))
+                        {
+                            edited.Append(changeValue(line, "0") + "\r\n");
+                        }
                         else if (Properties.Settings.Default.fixFontCrosshairShadow && searchString(line, "// FCS1"))
                         {
                             edited.Append(changeValue(line, "1") + "\r\n");
@@ -550,10 +554,6 @@ namespace ToonHUD_Updater
                             edited.Append(changeValue(line, "1") + "\r\n");
                         }
                         else if (!Properties.Settings.Default.fixImageHitmarker && searchString(line, "// IH1"))
-                        {
-                            edited.Append(changeValue(line, "0") + "\r\n");
-                        }
-                        else if (!Properties.Settings.Default.fixCrosshairShadowBlur && searchString(line, "// FCS1 2"))
                         {
                             edited.Append(changeValue(line, "0") + "\r\n");
                         }

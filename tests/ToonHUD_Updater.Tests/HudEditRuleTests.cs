@@ -119,19 +119,25 @@ namespace ToonHUD_Updater.Tests
         }
 
         [Fact]
-        public void PlayerHealthWritesTeamIndicatorSize()
+        public void PlayerHealthWritesTeamIndicatorSizeAndShadowBlur()
         {
             Ui.Fresh(Ui.NoServer());
             string file = Ui.SampleHud() + "resource/ui/HudPlayerHealth.res";
             Settings.Default.teamIndicator = "Small";
+            Settings.Default.fixFontCrosshairShadow = true;
+            Settings.Default.fixCrosshairShadowBlur = false;
 
             functions.editHudPlayerHealth();
             Assert.Contains("\"-4\"\t// 1 TI", Line(file, "// 1 TI"));
             Assert.Contains("\"r26\"\t// 2 TI", Line(file, "// 2 TI"));
+            Assert.Contains("\"1\"\t// FCS1", Line(file, "// FCS1"));
+            Assert.Contains("\"0\"\t// FCS1 2", Line(file, "// FCS1 2"));
 
             Settings.Default.teamIndicator = "";
+            Settings.Default.fixCrosshairShadowBlur = true;
             functions.editHudPlayerHealth();
             Assert.Contains("\"r26\"\t// 2 TI", Line(file, "// 2 TI"));
+            Assert.Contains("\"1\"\t// FCS1 2", Line(file, "// FCS1 2"));
         }
 
         [Fact]

@@ -25,12 +25,13 @@ namespace ToonHUD_Updater
         {
             try
             {
-                WebClient client = new WebClient();
-                // The stream and reader are only closed on success; an exception skips the Close
-                // calls.
-                Stream stream = client.OpenRead(Properties.Settings.Default.baseurl + Properties.Settings.Default.settingsFile);
-                StreamReader reader = new StreamReader(stream);
-                String content = reader.ReadToEnd();
+                String content;
+                using (WebClient client = new WebClient())
+                using (Stream stream = client.OpenRead(Properties.Settings.Default.baseurl + Properties.Settings.Default.settingsFile))
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    content = reader.ReadToEnd();
+                }
                 String[] settings = Regex.Split(content, "\r\n");
 
                 // Index 0 of the server file is skipped; lines 1 to 5 are read by position, so the
@@ -42,9 +43,6 @@ namespace ToonHUD_Updater
                 Properties.Settings.Default.url_ToonHUD_3 = settings[4];
                 Properties.Settings.Default.url_ToonHUD_4 = settings[5];
                 Properties.Settings.Default.Save();
-
-                reader.Close();
-                client.Dispose();
             }
             catch
             {
@@ -1121,6 +1119,7 @@ namespace ToonHUD_Updater
             }
             catch
             {
+                error("Error extracting files. Please download again.");
             }
         }
         /// <summary>
@@ -1335,16 +1334,14 @@ namespace ToonHUD_Updater
         {
             try
             {
-                WebClient client = new WebClient();
-                Stream stream = client.OpenRead(Properties.Settings.Default.baseurl + "changelog.php?v=" + Properties.Settings.Default.checkedVersion);
-                StreamReader reader = new StreamReader(stream);
+                using (WebClient client = new WebClient())
+                using (Stream stream = client.OpenRead(Properties.Settings.Default.baseurl + "changelog.php?v=" + Properties.Settings.Default.checkedVersion))
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    String content = reader.ReadToEnd();
 
-                String content = reader.ReadToEnd();
-
-                reader.Close();
-                stream.Close();
-                client.Dispose();
-                return content;
+                    return content;
+                }
             }
             catch
             {
@@ -1409,10 +1406,11 @@ namespace ToonHUD_Updater
                 var req = WebRequest.Create(url) as System.Net.HttpWebRequest;
                 req.Method = "HEAD";
                 var response = req.GetResponse() as System.Net.HttpWebResponse;
-                response.Close();
-                // The response is closed before StatusCode is read; a non-2xx reply throws earlier
+                // StatusCode is read before the response is closed; a non-2xx reply throws earlier
                 // and is turned into false.
-                return (response.StatusCode == HttpStatusCode.OK);
+                bool ok = (response.StatusCode == HttpStatusCode.OK);
+                response.Close();
+                return ok;
             }
             catch
             {
@@ -1496,8 +1494,9 @@ namespace ToonHUD_Updater
             if (SourcePath != null && DestinationPath != null)
             {
                 // Font-version fixes are not saved as done at this point, while every other named
-                // fix is saved before the copy even starts.
-                if (!fontVersions.Contains(fixName))
+                // fix is saved before the copy starts, unless its overrides are missing while
+                // editing is on.
+                if (!fontVersions.Contains(fixName) && (!hudEnabled() || folderExists(SourcePath)))
                 {
                     if (fixName != null)
                     {

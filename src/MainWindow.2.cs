@@ -462,17 +462,19 @@ namespace ToonHUD_Updater
             webClient.DownloadFileCompleted += (s, e) =>
             {
                 try {
-                    ZipFile zip = ZipFile.Read(Properties.Settings.Default.dataFolder + "/ToonHUD.zip");
-                    status("Extracting...");
-                    foreach (ZipEntry e2 in zip)
+                    using (ZipFile zip = ZipFile.Read(Properties.Settings.Default.dataFolder + "/ToonHUD.zip"))
                     {
-                        // Entries that would land outside the data folder are skipped silently
-                        // rather than aborting the whole extraction.
-                        if (!entryStaysInFolder(Properties.Settings.Default.dataFolder, e2.FileName))
+                        status("Extracting...");
+                        foreach (ZipEntry e2 in zip)
                         {
-                            continue;
+                            // Entries that would land outside the data folder are skipped silently
+                            // rather than aborting the whole extraction.
+                            if (!entryStaysInFolder(Properties.Settings.Default.dataFolder, e2.FileName))
+                            {
+                                continue;
+                            }
+                            e2.Extract(Properties.Settings.Default.dataFolder);
                         }
-                        e2.Extract(Properties.Settings.Default.dataFolder);
                     }
                     status("Enabling Default preset...");
                     // The Default preset is applied only after every entry is extracted, because

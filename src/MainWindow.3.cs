@@ -238,11 +238,11 @@ namespace ToonHUD_Updater
             fontVersionChanged();
 
             // Custom fonts
-            damageAccountFontLabel.Text = Properties.Settings.Default.damageAccountFont + " 1250";
+            if (!damageAccountFontLabel.Text.StartsWith("No preview")) damageAccountFontLabel.Text = Properties.Settings.Default.damageAccountFont + " 1250";
             // The label texts are set again here with a sample number appended, after the font
-            // previews above.
-            damageAccountCritFontLabel.Text = Properties.Settings.Default.damageAccountCritFont + " 1250";
-            closedCaptionsFontLabel.Text = Properties.Settings.Default.closedCaptionsFont + " 1250";
+            // previews above, except where a preview failed and its label says so.
+            if (!damageAccountCritFontLabel.Text.StartsWith("No preview")) damageAccountCritFontLabel.Text = Properties.Settings.Default.damageAccountCritFont + " 1250";
+            if (!closedCaptionsFontLabel.Text.StartsWith("No preview")) closedCaptionsFontLabel.Text = Properties.Settings.Default.closedCaptionsFont + " 1250";
             damageAccountFontTextbox.Text = Properties.Settings.Default.damageAccountFont;
             damageAccountCritFontTextbox.Text = Properties.Settings.Default.damageAccountCritFont;
             closedCaptionsFontTextbox.Text = Properties.Settings.Default.closedCaptionsFont;

@@ -1,566 +1,684 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Windows;
 using System.Windows.Forms;
+using Ionic.Zip;
+using System.Diagnostics;
 
 namespace ToonHUD_Updater
 {
-	public partial class MainWindow : Form
-	{
-		/// <summary>
-		/// Every field here stays null until something assigns it. Reading one earlier throws a
-		/// NullReferenceException, so no member may touch these controls before they are built.
-		/// </summary>
-		private TextBox changelogTextbox;
-		private Label newestVersionLabel;
-		private Label infoLabel;
-		private Label changelogLabel;
-		private Label newestVersionTextLabel;
-		private Panel newestVersionPanel;
-		private Button folderPath;
-		private Label folderPathLabel;
-		/// <summary>
-		/// This dialog object is kept as a field rather than created per use, so any folder chosen
-		/// earlier remains as its SelectedPath when it is shown again.
-		/// </summary>
-		private FolderBrowserDialog folderBrowserDialog1;
-		private Label folderPathExampleLabel;
-		private Label folderPathTitleLabel;
-		/// <summary>
-		/// A RadioButton with AutoCheck on unchecks only its siblings in the same parent container.
-		/// The three aspect ratio options stay mutually exclusive only while they share one parent,
-		/// which aspectRatioPanel appears to be.
-		/// </summary>
-		private RadioButton aspectratio169;
-		private RadioButton aspectratio43;
-		private RadioButton aspectratio1610;
-		private Button frontPageSaveButton;
-		private Panel aspectRatioPanel;
-		private Label aspectRatioTitleLabel;
-		private Panel folderPathPanel;
-		private StatusStrip statusStrip;
-		private Panel versionPanel;
-		private Label versionTextLabel;
-		private Label versionLabel;
-		private CheckBox fixScoreboard24Players;
-		private CheckBox fixDisguiseAnimation;
-		private CheckBox fixHideClassImage;
-		private CheckBox fixShowButtonEffectClassSelection;
-		private CheckBox hudOnOff;
-		private PictureBox fixImage;
-		/// <summary>
-		/// One ColorDialog serves every colour button. Its Color property keeps the last pick
-		/// between showings, so each caller sets the starting colour it wants before showing it.
-		/// </summary>
-		private ColorDialog colorDialog;
-		private Label fixHealColorLabel;
-		private Label fixDamageColorLabel;
-		private Button colorHit;
-		private LinkLabel homepage;
-		private TabControl tabControl1;
-		private TabPage tabPage1;
-		private TabPage tabPage2;
-		private TabPage tabPage3;
-		private Button colorChat;
-		private Label fixChatColorLabel;
-		private Label label1;
-		private Button colorHeadCounter;
-		private Label label4;
-		private Button colorKillstreak;
-		private Label label3;
-		private Button colorMetal;
-		private Label label2;
-		private Button colorReserve;
-		private Label fixClipValueColor;
-		private Button colorClip;
-		private Label fixHealthColorLabel;
-		private Button colorHealthValue;
-		private TabPage tabPage4;
-		private Label label27;
-		private Label label28;
-		private Label label14;
-		private Label label13;
-		private Label label12;
-		private Label label11;
-		private Label label10;
-		/// <summary>
-		/// A NumericUpDown stores a decimal Value and clamps it to Minimum and Maximum, which
-		/// default to 0 and 100. Code that reads it as an integer has to convert it, and sizes
-		/// above the Maximum set on the control can never be entered.
-		/// </summary>
-		private NumericUpDown secondaryFontTinyTall;
-		private NumericUpDown secondaryFontSmallTall;
-		private NumericUpDown secondaryFontMediumTall;
-		private NumericUpDown secondaryFontHugeTall;
-		private NumericUpDown secondaryFontBigTall;
-		private ComboBox secondaryFontList;
-		private ComboBox primaryFontList;
-		private CheckBox fixLastDamageDone;
-		/// <summary>
-		/// The font version options, like every radio group on this form, rely on a shared parent
-		/// container for exclusivity. Moving one into another panel lets two of them be checked at
-		/// once.
-		/// </summary>
-		private RadioButton fontVersionDefault;
-		private RadioButton fontVersionTF2;
-		private RadioButton fontVersionPrototype;
-		private RadioButton fontVersionCustom;
-		private Label secondaryFontLabel;
-		private Label primaryFontLabel;
-		private Panel footerPanel;
-		private Label label8;
-		private Button colorHeadCounterIcon;
-		private Button fixesSaveButton;
-		private Button settingsSaveButton;
-		private ProgressBar progressBar;
-		private NumericUpDown primaryFontTinyTall;
-		private NumericUpDown primaryFontSmallTall;
-		private NumericUpDown primaryFontMediumTall;
-		private NumericUpDown primaryFontBigTall;
-		private NumericUpDown primaryFontHugeTall;
-		private ToolStripStatusLabel statusLabel;
-		private Button resetFontSizesButton;
-		private Panel deleteToonhudPanel;
-		private Button deleteToonHUDButton;
-		private Label settingsDeleteInfoLabel;
-		private Button resetOpacityTextShadow;
-		/// <summary>
-		/// An opacity control under the default range holds 0 to 100. Any code that maps it to a 0
-		/// to 255 alpha must scale it; for example, 50 maps to about 128.
-		/// </summary>
-		private NumericUpDown opacityTextShadow;
-		private Label label21;
-		private TabPage tab_toonhud;
-		private TabPage tab_customize;
-		private TabPage tab_settings;
-		private ImageList imageList1;
-		private CheckBox fixTopLeftChat;
-		private CheckBox fixRemoveShine;
-		private CheckBox fixDemomanCharge;
-		private CheckBox fixCenteredUbercharge;
-		private CheckBox fixPowerMeter;
-		private CheckBox fixStickybombCounter;
-		private CheckBox fixBrightSide;
-		private Label label30;
-		private Button colorOuterBorder;
-		private Label label31;
-		private Button colorInnerBorder;
-		private CheckBox fixCustomTargetHealth;
-		private Label label37;
-		private Button colorLowHealthValue;
-		private Label label35;
-		private Button colorOverhealedHealthValue;
-		private TabPage tabPage5;
-		private Label label44;
-		private Button colorTransparentMenu;
-		private TabPage tabPage6;
-		private CheckBox fixFontCrosshair;
-		private NumericUpDown opacityInnerBorder;
-		private NumericUpDown opacityOuterBorder;
-		private Panel panel2;
-		private RadioButton fontVersionHemiHead;
-		private Panel panel1;
-		private Label label49;
-		private Label label50;
-		private NumericUpDown hitmarkerTall;
-		private CheckBox fixFontHitmarker;
-		private CheckBox fixFontCrosshairShadow;
-		private CheckBox fixImageHitmarker;
-		private Label label52;
-		private Label label54;
-		private NumericUpDown opacityCrosshair;
-		private Label label56;
-		private Label label59;
-		private NumericUpDown crosshairTall;
-		private Label label48;
-		private Label label51;
-		private NumericUpDown crosshairShadowTall;
-		private Panel customFontPanel;
-		private TabPage tabPage7;
-		private RadioButton damageAccountCustom;
-		private RadioButton damageAccountDefault;
-		private Panel damageAccountCustomPanel;
-		private Label label7;
-		private Label damageAccountFontLabel;
-		private NumericUpDown damageAccountNormalSize;
-		private NumericUpDown damageAccountCritSize;
-		private ComboBox damageAccountFontList;
-		private Label label60;
-		private Label label61;
-		private Button colorWarning;
-		private Button colorStickyIcon;
-		private Label label45;
-		private Button colorSticky;
-		private Button colorKillstreakIcon;
-		private Button colorMetalIcon;
-		private Button resetOpacityTransparentMenu;
-		private NumericUpDown opacityTransparentMenu;
-		private Button resetOpacityInnerBorder;
-		private Button resetOpacityOuterBorder;
-		private CheckBox fixHideHealthBar;
-		private CheckBox deleteControlPointIcons;
-		private CheckBox deleteSourceScheme;
-		private CheckBox deleteMainMenu;
-		private CheckBox deleteTeamMenu;
-		private CheckBox deleteClassSelection;
-		private CheckBox deleteMOTD;
-		/// <summary>
-		/// The tab pages are reached through TabControl instances. Removing or reordering pages
-		/// changes SelectedIndex, so any code that relies on a fixed page index would pick a
-		/// different page.
-		/// </summary>
-		private TabControl mainMenu;
-		private PictureBox pictureBox1;
-		private CheckBox fixCustomTargetID;
-		private CheckBox fixClassImageNextToHealth;
-		private CheckBox fixSideProfileClassModel;
-		private CheckBox fixBigHealthBar;
-		private CheckBox fixMediumHealthBar;
-		private CheckBox fixSmallHealthBar;
-		private CheckBox fixHealthCrossSquare;
-		private CheckBox fixHealthCrossBar;
-		private CheckBox fixHealthCrossCircle;
-		private CheckBox fixHealthCrossCross;
-		private CheckBox fixHealthCrossDefault;
-		private CheckBox fixOverhealStar;
-		private CheckBox fixOverhealHeart;
-		private CheckBox fixOverhealFlower;
-		private CheckBox fixOverhealBlot;
-		private CheckBox fixOverhealSquare;
-		private CheckBox fixOverhealBar;
-		private CheckBox fixOverhealCircle;
-		private CheckBox fixOverhealCross;
-		private CheckBox fixOverhealDefault;
-		private CheckBox fixMadMilkMeter;
-		private Button button6;
-		private Button button4;
-		private Button button2;
-		private Button button1;
-		private Button colorHeal;
-		private Button button26;
-		private Button button24;
-		private Button button22;
-		private Button button20;
-		private Button button19;
-		private Button button18;
-		private Button button17;
-		private Button button15;
-		private Button button14;
-		private Button button12;
-		private Button button10;
-		private Button button9;
-		private Button button44;
-		private Button button34;
-		private Button button36;
-		private Button button43;
-		private RadioButton fontVersionMontserrat;
-		private RadioButton fontVersionGobold;
-		private CheckBox deleteMapInfoMenu;
-		private CheckBox deleteIntroMenu;
-		private CheckBox deleteMenus;
-		private NumericUpDown healthCrossGrow;
-		private Label label24;
-		private Label label25;
-		private NumericUpDown healthCrossWarningPercent;
-		private Button button21;
-		private Button colorHitmarker;
-		private Label label29;
-		private Button button11;
-		private Button colorCrosshairShadow;
-		private Label label26;
-		private Button button5;
-		private Button colorCrosshair;
-		private Button resetCrosshairOpacity;
-		private Button resetHitmarkerOpacity;
-		private Label label32;
-		private NumericUpDown opacityHitmarker;
-		private Button resetCrosshairShadowOpacity;
-		private Label label23;
-		private NumericUpDown opacityCrosshairShadow;
-		private CheckBox damageAccountOutline;
-		private Label label9;
-		private CheckBox fixOverhealHide;
-		private Button resetHitmarkerTall;
-		private Button resetCrosshairShadowTall;
-		private Button resetCrosshairTall;
-		private PictureBox pictureBox2;
-		private ToolStripStatusLabel descriptionLabel;
-		private CheckBox fixCrosshairShadowBlur;
-		private Label secondaryFontName;
-		private Label primaryFontName;
-		private Button button7;
-		private Button resetOpacityPanel;
-		private NumericUpDown opacityPanel;
-		private Label label17;
-		private Button colorPanel;
-		private Label label18;
-		private Label label36;
-		private Label label33;
-		private Label label22;
-		private Label label40;
-		private Label label39;
-		private Label label19;
-		private CheckBox fixMoneyScout;
-		private Label label15;
-		private Label damageAccountCritFontLabel;
-		private ComboBox damageAccountCritFontList;
-		private Label label41;
-		private Label label20;
-		private CheckBox damageAccountCritOutline;
-		private Panel fontCrosshairPanel;
-		private Label label16;
-		private Panel fontHitmarkerPanel;
-		private Panel fontCrosshairShadowPanel;
-		private TextBox secondaryFontTextbox;
-		private TextBox primaryFontTextbox;
-		private TextBox damageAccountCritFontTextbox;
-		private TextBox damageAccountFontTextbox;
-		private Button button13;
-		private Button resetOpacityCenteredMetalBg;
-		private NumericUpDown opacityCenteredMetalBg;
-		private Label label42;
-		private Button colorCenteredMetalBg;
-		private Button button27;
-		private Button resetOpacityCenteredUberchargeMeterBg;
-		private NumericUpDown opacityCenteredUberchargeMeterBg;
-		private Label label43;
-		private Button colorCenteredUberchargeMeterBg;
-		private CheckBox fixCenteredMetal;
-		private TabPage tabPage8;
-		private Label label46;
-		/// <summary>
-		/// The four bookmarks follow one pattern: a checkbox, a panel, a name box and a command
-		/// box, each numbered 1 to 4. Adding a fifth means declaring all four fields for it.
-		/// </summary>
-		private TextBox bookmark1name;
-		private CheckBox fixBookmark4;
-		private CheckBox fixBookmark3;
-		private CheckBox fixBookmark2;
-		private CheckBox fixBookmark1;
-		private Panel bookmark1panel;
-		private Label label47;
-		private TextBox bookmark1command;
-		private Panel bookmark4panel;
-		private Label label62;
-		private Label label63;
-		private TextBox bookmark4name;
-		private TextBox bookmark4command;
-		private Panel bookmark3panel;
-		private Label label57;
-		private Label label58;
-		private TextBox bookmark3name;
-		private TextBox bookmark3command;
-		private Panel bookmark2panel;
-		private Label label53;
-		private Label label55;
-		private TextBox bookmark2name;
-		private TextBox bookmark2command;
-		private Label label64;
-		private Label label65;
-		private CheckBox fixRemoveMainMenuCharacter;
-		private Label label66;
-		private Button button23;
-		private Button resetOpacityCustomTargetIdBg;
-		private NumericUpDown opacityCustomTargetIdBg;
-		private Label label67;
-		private Button colorCustomTargetIdBg;
-		private Label label68;
-		private CheckBox deleteVotePanel;
-		private CheckBox deleteClosedCaptions;
-		private TabPage tabPage9;
-		private RadioButton closedCaptionsCustom;
-		private RadioButton closedCaptionsDefault;
-		private Panel closedCaptionsPanel;
-		private TextBox closedCaptionsFontTextbox;
-		private CheckBox closedCaptionsFontOutline;
-		private Label label73;
-		private Label label74;
-		private Label closedCaptionsFontLabel;
-		private NumericUpDown closedCaptionsFontSize;
-		private ComboBox closedCaptionsFontList;
-		private Label label71;
-		private Label label70;
-		private Label label69;
-		private Label label72;
-		private Button resetTHUButton;
-		private Label label76;
-		private Label label75;
-		private PictureBox pictureBox3;
-		private PictureBox pictureBox4;
-		private TabPage tabPage10;
-		private Button colorKillfeedLightReset;
-		private Button colorKillfeedDarkReset;
-		private Button resetOpacityKillfeedLight;
-		private NumericUpDown opacityKillfeedLight;
-		private Button resetOpacityKillfeedDark;
-		private NumericUpDown opacityKillfeedDark;
-		private Button colorKillfeedLight;
-		private Button colorKillfeedDark;
-		private Panel kfFontPanel;
-		private TextBox killfeedFontTextbox;
-		private Label label80;
-		private Label label81;
-		private Label killfeedFontLabel;
-		private NumericUpDown killfeedFontSize;
-		private ComboBox killfeedFontList;
-		private Label label79;
-		private NumericUpDown killfeedDeathNotices;
-		private Label label78;
-		private NumericUpDown killfeedLineSpacing;
-		private Label label77;
-		private NumericUpDown killfeedLineHeight;
-		private Label label38;
-		private NumericUpDown killfeedCornerRadius;
-		private PictureBox pictureBox5;
-		private Label label5;
-		private RadioButton kfCustomFont;
-		private RadioButton kfDefaultFont;
-		private Label label6;
-		private Label label83;
-		private NumericUpDown killfeedFontWeight;
-		private CheckBox killfeedFontAntialias;
-		private Button killfeedReset;
-		private Button colorKillfeedBlueReset;
-		private Button colorKillfeedRedReset;
-		private Button colorKillfeedBlue;
-		private Button colorKillfeedRed;
-		private ComboBox crosshairCharacter;
-		private ComboBox hitmarkerCharacter;
-		private ComboBox crosshairShadowCharacter;
-		private Button colorKillfeedIconReset;
-		private Button colorKillfeedIcon;
-		private Label label85;
-		private Label label84;
-		private Label label82;
-		private PictureBox fontPreviewImage;
-		private Label label86;
-		private Label label87;
-		private Button openCustomFolderButton;
-		private Label label90;
-		private Label label89;
-		/// <summary>
-		/// The kill feed position fields are TextBoxes, not NumericUpDowns, so their text is not
-		/// limited to numbers. Any parse of them has to handle empty or non-numeric input.
-		/// </summary>
-		private TextBox killfeedYpos;
-		private Label label88;
-		private TextBox killfeedXpos;
-		private Label label94;
-		private Button button8;
-		private Button resetOpacityMainMenuOverlay;
-		private NumericUpDown opacityMainMenuOverlay;
-		private Label label91;
-		private Button colorMainMenuOverlay;
-		private Button button28;
-		private Button resetOpacityMainMenuButtonHover;
-		private NumericUpDown opacityMainMenuButtonHover;
-		private Label label92;
-		private Button colorMainMenuButtonHover;
-		private Button button31;
-		private Button resetOpacityMainMenuButton;
-		private NumericUpDown opacityMainMenuButton;
-		private Label label93;
-		private Button colorMainMenuButton;
-		private Label label95;
-		private CheckBox deleteMMTrainingPanel;
-		private CheckBox deleteMMQuickplayPanel;
-		private CheckBox deletePopupNotification;
-		private TabPage tabPage12;
-		private Label label111;
-		private Button button55;
-		private Label label110;
-		private Button colorMenuBg;
-		private Button button47;
-		private Button colorButtonHoverText;
-		private Button button51;
-		private Label label109;
-		private Button colorButtonText;
-		private Button button41;
-		private Button colorButtonHoverBg;
-		private Button button37;
-		private Label label108;
-		private Button colorButtonBg;
-		private Button button32;
-		private Button resetOpacityBackpackItemBg;
-		private NumericUpDown opacityBackpackItemBg;
-		private Label label107;
-		private Button colorBackpackItemBg;
-		private Button button50;
-		private Label label106;
-		private Button colorIQCValve;
-		private Button button48;
-		private Label label105;
-		private Button colorIQCHaunted;
-		private Label label104;
-		private Button button46;
-		private Label label103;
-		private Button colorIQCCommunity;
-		private Button button38;
-		private Button button39;
-		private Button button40;
-		private Label label100;
-		private Button colorIQCUnusual;
-		private Label label101;
-		private Button colorIQCCollectors;
-		private Label label102;
-		private Button colorIQCGenuine;
-		private Button button16;
-		private Button button25;
-		private Button button29;
-		private Button button30;
-		private Label label96;
-		private Button colorIQCVintage;
-		private Label label97;
-		private Button colorIQCNormal;
-		private Label label98;
-		private Button colorIQCStrange;
-		private Label label99;
-		private Button colorIQCUnique;
-		private TabPage tabPage11;
-		private Button button53;
-		private Label label112;
-		private Button colorFooterBg;
-		private RadioButton teamIndicatorNormal;
-		private RadioButton teamIndicatorSmall;
-		private RadioButton teamIndicatorNone;
-		private Button button3;
-		private Label label34;
-		private Button colorToonhud;
-		private Label label113;
-		private Button button33;
-		private Label label115;
-		private Button colorLoadoutItemBg;
-		private Label label114;
-		private CheckBox deleteScoreboard;
-		private Label label116;
-		private Label label117;
-		private Label label121;
-		private Label label120;
-		private Button button45;
-		private Label label119;
-		private Button colorSourceSchemeBg;
-		private Button button35;
-		private Label label118;
-		private Button colorMenuText;
-		private Button button42;
-		private Label label122;
-		private Button colorItemDescriptionPanelBg;
-		private Button button54;
-		private Label label124;
-		private Button colorSourceSchemeSelectedText;
-		private Button button49;
-		private Label label123;
-		private Button colorSourceSchemeText;
-		private Label label127;
-		private Label label126;
-		private Label label125;
-		private CheckBox transparentViewmodels;
-		private Label label128;
-		private GroupBox groupBox1;
-		private Label label129;
-		private Label label131;
-		/// <summary>
-		/// The fade-out time uses the same decimal NumericUpDown range rules as the size and
-		/// opacity fields above.
-		/// </summary>
-		private NumericUpDown hitmarkerFadeoutTime;
-		private Label label130;
-	}
+    public partial class MainWindow : Form
+    {
+        Functions toonhud = new Functions();
+        bool updated = false, downloaded = false, disableNavigation = false, opened = false; //used to determine in what state/action the updater is right now
+        List<CheckBox> overrideCheckboxes = new List<CheckBox>(); //manual overrides checkbox list
+        List<Button> colorButtons = new List<Button>(); //color buttons list
+        List<NumericUpDown> opacityFields = new List<NumericUpDown>(); //opacity upDown fields list
+        ColorDialog colorDlg = new ColorDialog();
+
+        //names of the manual override checkboxes and their info [actual name, checkbox name, description]; contains checkboxes that are moved around installation
+        public string[][] normalOverrides = new string[][] {
+            new string[] { "Button effect in class selection", "fixShowButtonEffectClassSelection", "Show a button effect in the class selection" },
+            new string[] { "24 player scoreboard", "fixScoreboard24Players", "Show only 24 players instead of 32 in scoreboard" },
+            new string[] { "Money Scout", "fixMoneyScout", "Centered in-world credits in MvM" },
+            new string[] { "# For the updater/Chat on the top left corner", "fixTopLeftChat", "Move chat box to the top left corner of the screen" },
+            new string[] { "Last damage done over the health", "fixLastDamageDone", "Show last damage done over the health" },
+            new string[] { "On the bright side", "fixBrightSide", "Show \"On the bright side...\" message" },
+            new string[] { "# For the updater/- Class model/Hide class model", "fixHideClassImage", "Hide class image/model (still shows Spy's disguise class)" },
+            new string[] { "- Class model/Side profile", "fixSideProfileClassModel", "Show side profile of the class model" },
+            new string[] { "- Class model/Class model next to health", "fixClassImageNextToHealth", "Show class image/model next to the health bar" },
+            new string[] { "# For the updater/- Class overrides/- Medic/Centered ubercharge meter", "fixCenteredUbercharge", "Show übercharge meter under the crosshair" },
+            new string[] { "- Class overrides/- Demoman/Custom stickybomb counter", "fixStickybombCounter", "Show the amount of deployed stickies as circles instead of numbers. Works only with the default Stickybomb Launcher!" },
+            new string[] { "- Class overrides/- Demoman/Big charge meter", "fixDemomanCharge", "Show big charge meter for Demoman's shields" },
+            new string[] { "# For the updater/- Class overrides/- Engineer/Centered metal", "fixCenteredMetal", "Show metal value under the crosshair" },
+            new string[] { "- Class overrides/- Scout/Mad Milk meter", "fixMadMilkMeter", "Scout's drink meter for Mad Milk" },
+            new string[] { "# For the updater/Big power meter", "fixPowerMeter", "Show big power meter for Stickybomb Launcher, Loose Cannon and Huntsman" },
+            new string[] { "- Health bar/Hide health bar", "fixHideHealthBar", "Hide health bar" },
+            new string[] { "Custom target id", "fixCustomTargetID", "Replace target IDs with a less visible version" },
+            new string[] { "Custom target health bars", "fixCustomTargetHealth", "Replace target health bars with the same health bar you are using" },
+            new string[] { null, "fixHealthCrossDefault", "TF2's default health bar / custom one if you have one in you custom folder" },
+            new string[] { null, "fixHealthCrossCross", "Cross" },
+            new string[] { "- Health bar/- Health bar shapes/Bar", "fixHealthCrossBar", "Bar" },
+            new string[] { "- Health bar/- Health bar shapes/Circle", "fixHealthCrossCircle", "Circle" },
+            new string[] { "- Health bar/- Health bar shapes/Square", "fixHealthCrossSquare", "Square" },
+            new string[] { "- Health bar/Small health bar", "fixSmallHealthBar", "Smaller health bar" },
+            new string[] { "- Health bar/Big health bar", "fixBigHealthBar", "Bigger health bar" },
+            new string[] { null, "fixOverhealDefault", "Default overheal cross / custom one if you have one in you custom folder" },
+            new string[] { null, "fixOverhealHide", "Hide low health/overheal cross" },
+            new string[] { null, "fixOverhealCross", "Cross" },
+            new string[] { "- Overheal crosses/Bar", "fixOverhealBar", "Bar" },
+            new string[] { "- Overheal crosses/Circle", "fixOverhealCircle", "Circle" },
+            new string[] { "- Overheal crosses/Square", "fixOverhealSquare", "Square" },
+            new string[] { "- Overheal crosses/Blot", "fixOverhealBlot", "Blot" },
+            new string[] { "- Overheal crosses/Flower", "fixOverhealFlower", "Flower" },
+            new string[] { "- Overheal crosses/Heart", "fixOverhealHeart", "Heart" },
+            new string[] { "- Overheal crosses/Star", "fixOverhealStar", "Star" },
+            new string[] { null, "fixSmallerKillfeed", "Shows 8 smaller death notices" },
+            new string[] { null, "fixDisguiseAnimation", "Show the animation when disguising or undisguising" },
+            new string[] { null, "fixRemoveShine", "Remove shine from scoreboard, CTF panel, winpanel etc." },
+            new string[] { null, "transparentViewmodels", "Enable/disable transparent viewmodels; Only works with DX9; In TF2, enable necessary graphic settings with cvar \"exec enable_transparency\"" }
+        };
+        //names of the buttons and their info [button name, description]
+        public string[][] buttonStatus = new string[][] {
+            new string[] { "folderPath", "Path to TF2's custom folder. It should be something like \"C:\\Program Files (x86)\\Steam\\SteamApps\\common\\Team Fortress 2\\tf\\custom\"" },
+            new string[] { "folderPathLabel", "Path to TF2's custom folder. It should be something like \"C:\\Program Files (x86)\\Steam\\SteamApps\\common\\Team Fortress 2\\tf\\custom\"" },
+
+            new string[] { "colorToonhud", "Main color" },
+            new string[] { "colorHeal", "Color of healing and übercharge bar" },
+            new string[] { "colorHit", "Color of damage made" },
+            new string[] { "colorChat", "Background color of the chat box" },
+            new string[] { "colorHealthValue", "Color of the health value" },
+            new string[] { "colorOverhealedHealthValue", "Color of the overhealed health value" },
+            new string[] { "colorLowHealthValue", "Color of the health value when on low health" },
+            new string[] { "colorWarning", "Color of low health and low ammo value" },
+            new string[] { "colorClip", "Color of ammo in clip" },
+            new string[] { "colorReserve", "Color of ammo in reserve" },
+            new string[] { "colorOuterBorder", "Outer color of borders" },
+            new string[] { "colorInnerBorder", "Inner color of borders" },
+            new string[] { "colorTransparentMenu", "Background color of the menus you see when you join a server (MOTD, map info, team/class selection)" },
+            new string[] { "colorPanel", "Background color of the scoreboard, winpanel, item inspect panel etc." },
+            new string[] { "colorKillfeedDark", "Darker color of the killfeed" },
+            new string[] { "colorKillfeedLight", "Lighter color of the killfeed (the ones that have your name on it)" },
+            new string[] { "colorKillstreak", "Color of the killstreak counter" },
+            new string[] { "colorMetal", "Color of the Engineer's metal value" },
+            new string[] { "colorHeadCounter", "Color of the heads/crits/revenges counter value" },
+            new string[] { "colorSticky", "Color of the stickybomb counter" },
+            new string[] { "colorKillstreakIcon", "Color of the killstreak counter icon" },
+            new string[] { "colorMetalIcon", "Color of the Engineer's metal value icon" },
+            new string[] { "colorHeadCounterIcon", "Color of the heads/crits/revenges counter value icon" },
+            new string[] { "colorCenteredUberchargeMeterBg", "Background color of the centered ubercharge meter panel" },
+            new string[] { "colorCenteredMetalBg", "Background color of the centered metal panel" },
+            new string[] { "colorStickyIcon", "Color of the stickybomb counter icon" },
+            new string[] { "colorCustomTargetIdBg", "Background color of the custom target id override" },
+            new string[] { "colorLoadoutItemBg", "Loadout slot background color" },
+            new string[] { "colorBackpackItemBg", "Backpack slot background color" },
+            new string[] { "colorButtonBg", "Background color for regular buttons" },
+            new string[] { "colorButtonHoverBg", "Background color for regular buttons when cursor is over it" },
+            new string[] { "colorButtonText", "Text color for regular buttons" },
+            new string[] { "colorButtonHoverText", "Text color for regular buttons when cursor is over it" },
+            new string[] { "colorMenuBg", "Background color for menus (backpack, loadout etc...)" },
+            new string[] { "colorMenuText", "Color of the text in menus" },
+            new string[] { "colorFooterBg", "Background color of footer (bottom panel on menus) and topbar in spectate mode" },
+            new string[] { "colorSourceSchemeBg", "Background color of console, server list, options etc." },
+            new string[] { "colorSourceSchemeText", "Text color of console labels (console text stays white), server list, options etc." },
+            new string[] { "colorSourceSchemeSelectedText", "Selected text color of Source scheme" },
+            new string[] { "colorItemDescriptionPanelBg", "Background color of the popup panel that usually contains description of an item (in backpack, loadout etc.)" },
+            new string[] { "colorIQCNormal", "Item quality color for stock items" },
+            new string[] { "colorIQCUnique", "Item quality color for unique items" },
+            new string[] { "colorIQCStrange", "Item quality color for strange items" },
+            new string[] { "colorIQCUnusual", "Item quality color for unusual items" },
+            new string[] { "colorIQCHaunted", "Item quality color for haunted items" },
+            new string[] { "colorIQCGenuine", "Item quality color for genuine items" },
+            new string[] { "colorIQCCommunity", "Item quality color for community and self-made items" },
+            new string[] { "colorIQCVintage", "Item quality color for vintage items" },
+            new string[] { "colorIQCValve", "Item quality color for Valve items" },
+            new string[] { "colorIQCCollectors", "Item quality color for collector's items" },
+            new string[] { "colorMainMenuButton", "Main menu button color" },
+            new string[] { "colorMainMenuButtonHover", "Main menu button color when selected or cursor is over it" },
+            new string[] { "colorMainMenuOverlay", "Color that covers background of the main menu. Invisible by default." },
+            new string[] { "colorKillfeedBlue", "Blue killfeed text" },
+            new string[] { "colorKillfeedRed", "Red killfeed text" },
+            new string[] { "colorKillfeedIcon", "Color shade of killfeed icons" }
+        };
+        //names of other checkboxes and their info [checkbox name, description]
+        public string[][] checkboxStatus = new string[][] {
+            new string[] { "fixRemoveMainMenuCharacter", "Remove the class image from main menu" },
+            new string[] { "deleteMOTD", "Remove ToonHUD's MOTD screen - the page that shows server's info/webpage/rules etc." },
+            new string[] { "deleteIntroMenu", "Remove ToonHUD's intro menu - the page that shows a video explanation in some maps" },
+            new string[] { "deleteMapInfoMenu", "Remove ToonHUD's map info menu - the page that shows information about the map" },
+            new string[] { "deleteTeamMenu", "Remove ToonHUD's team selection menu" },
+            new string[] { "deleteClassSelection", "Remove ToonHUD's class selection menu" },
+            new string[] { "deleteMainMenu", "Remove ToonHUD's main menu" },
+            new string[] { "deleteScoreboard", "Remove ToonHUD's scoreboard" },
+            new string[] { "deleteMMQuickplayPanel", "Remove ToonHUD's \"Play multiplayer\" panel from main menu" },
+            new string[] { "deleteMMTrainingPanel", "Remove ToonHUD's Training panel from main menu" },
+            new string[] { "deleteMenus", "Remove ToonHUD's menus, like item menu, backpack, crafting..." },
+            new string[] { "deleteScoreboard", "Remove ToonHUD's scoreboard (MvM too)" },
+            new string[] { "deletePopupNotification", "Remove ToonHUD's in-game popup notifications" },
+            new string[] { "deleteSourceScheme", "Remove styles of the server menu, console, options..." },
+            new string[] { "deleteClosedCaptions", "Remove ToonHUD's closed captions (subtitles)" },
+            new string[] { "deleteVotePanel", "Remove ToonHUD's vote panel" },
+            new string[] { "deleteControlPointIcons", "Remove ToonHUD's control point icons (materials)" },
+            new string[] { "deleteCustomMaterials", "Remove all custom materials of ToonHUD. Custom health bars/crosses, control point icons, main menu icons etc." },
+            new string[] { "fixFontCrosshair", "Enable/disable font crosshair" },
+            new string[] { "fixFontCrosshairShadow", "Enable/disable crosshair shadow" },
+            new string[] { "fixFontHitmarker", "Enable/disable font hitmarker" },
+            new string[] { "fixImageHitmarker", "Enable/disable image hitmarker (team colored payload cart point)" }
+        };
+        private System.ComponentModel.IContainer components = null;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        private bool hudInstalled() //checks if ToonHUD is installed
+        {
+            // An empty path means no custom folder has been chosen yet, so the HUD is reported as
+            // not installed without touching the disk.
+            if (Properties.Settings.Default.customFolderPath != "")
+            {
+                return toonhud.folderExists(Properties.Settings.Default.customFolderPath+"/toonhud");
+            } else {
+                return false;
+            }
+        }
+
+        //turns individual overrides into a list of controls
+        public void overrideCheckboxesToList ()
+        {
+            //main overrides
+            foreach (TabPage tabPage in tabControl1.TabPages)
+            {
+                foreach (Control control in tabPage.Controls)
+                {
+                    if (control is CheckBox && (control.Name.StartsWith("fix") || control.Name.StartsWith("delete")))
+                    {
+                        CheckBox cb = control as CheckBox;
+                        overrideCheckboxes.Add(cb);
+                    }
+                    if (control is Button && control.Name.StartsWith("color"))
+                    {
+                        Button button = control as Button;
+                        colorButtons.Add(button);
+                    }
+                    if (control is NumericUpDown && control.Name.StartsWith("opacity"))
+                    {
+                        NumericUpDown field = control as NumericUpDown;
+                        opacityFields.Add(field);
+                    }
+                }
+            }
+            //fonts
+            foreach (Control control in fontCrosshairPanel.Controls)
+            {
+                if (control is Button && control.Name.StartsWith("color"))
+                {
+                    Button button = control as Button;
+                    colorButtons.Add(button);
+                }
+                if (control is NumericUpDown && control.Name.StartsWith("opacity"))
+                {
+                    NumericUpDown field = control as NumericUpDown;
+                    opacityFields.Add(field);
+                }
+            }
+            foreach (Control control in fontCrosshairShadowPanel.Controls)
+            {
+                if (control is Button && control.Name.StartsWith("color"))
+                {
+                    Button button = control as Button;
+                    colorButtons.Add(button);
+                }
+                if (control is NumericUpDown && control.Name.StartsWith("opacity"))
+                {
+                    NumericUpDown field = control as NumericUpDown;
+                    opacityFields.Add(field);
+                }
+            }
+            foreach (Control control in fontHitmarkerPanel.Controls)
+            {
+                if (control is Button && control.Name.StartsWith("color"))
+                {
+                    Button button = control as Button;
+                    colorButtons.Add(button);
+                }
+                if (control is NumericUpDown && control.Name.StartsWith("opacity"))
+                {
+                    NumericUpDown field = control as NumericUpDown;
+                    opacityFields.Add(field);
+                }
+            }
+        }
+
+        //toggles checkboxes if enabled from settings
+        public void enableSelectedOverrideCheckboxes()
+        {
+            foreach (SettingsProperty currentProperty in Properties.Settings.Default.Properties)
+            {
+                // Only boolean settings whose names begin with "fix" or "delete" and are set to
+                // true are applied. Settings without a matching checkbox on the tabs are ignored.
+                if ((currentProperty.Name.StartsWith("fix") || currentProperty.Name.StartsWith("delete")) && Properties.Settings.Default[currentProperty.Name].Equals(true))
+                {
+                    CheckBox cb = overrideCheckboxes.Find(x => x.Name == currentProperty.Name);
+                    if (cb != null )
+                    {
+                        cb.Checked = true;
+                    }
+                }
+            }
+        }
+
+        //saves and loads colors of the color buttons
+        public void colors (string mode)
+        {
+            foreach (SettingsProperty currentProperty in Properties.Settings.Default.Properties)
+            {
+                // This assumes every settings name is at least 5 characters long; a shorter name
+                // would make Substring throw.
+                if (currentProperty.Name.Substring(0,5) == "color")
+                {
+                    Button button = colorButtons.Find(x => x.Name == currentProperty.Name);
+                    if (button != null)
+                    {
+                        // Any mode other than "save" or "load" does nothing.
+                        if (mode == "save") Properties.Settings.Default[currentProperty.Name] = button.BackColor;
+                        else if (mode == "load" && (Color)(Properties.Settings.Default[currentProperty.Name]) != Color.Empty) button.BackColor = (Color)(Properties.Settings.Default[currentProperty.Name]);
+                    }
+                }
+            }
+        }
+
+        //saves and loads the value of "opacity" fields
+        public void opacities (string mode)
+        {
+            foreach (SettingsProperty currentProperty in Properties.Settings.Default.Properties)
+            {
+                // This assumes every settings name is at least 7 characters long; a shorter name
+                // would make Substring throw.
+                if (currentProperty.Name.Substring(0, 7) == "opacity")
+                {
+                    NumericUpDown field = opacityFields.Find(x => x.Name == currentProperty.Name);
+                    if (field != null)
+                    {
+                        if (mode == "save")
+                        {
+                            Properties.Settings.Default[currentProperty.Name] = (int)field.Value;
+                        } else if (mode == "load" && (int)(Properties.Settings.Default[currentProperty.Name]) > -1)
+                        {
+                            field.Value = (int)(Properties.Settings.Default[currentProperty.Name]);
+                        }
+                    }
+                }
+            }
+        }
+
+        //installs the selected individual overrides from settings
+        public void installSelectedOverrides()
+        {
+            // Each checked box is matched against every row by checkbox name. Rows with a null
+            // folder name are still passed to installFix with a null name.
+            foreach (CheckBox cb in overrideCheckboxes)
+            {
+                foreach (string[] info in normalOverrides)
+                {
+                    if (info[1] == cb.Name && cb.Checked)
+                    {
+                        installFix(info[0], cb);
+                    }
+                }
+            }
+            //custom target
+            if (fixCustomTargetID.Checked && fixCustomTargetHealth.Checked)
+            {
+                installFix("Custom target id and health bars", fixCustomTargetID);
+            }
+            //demo/powermeter
+            if (fixPowerMeter.Checked && fixDemomanCharge.Checked)
+            {
+                installFix("# For the updater/- Class overrides/- Demoman/Big charge and power meter", fixPowerMeter);
+            }
+        }
+
+        //gets a checkbox description from its name
+        public string getOverrideDescription (string cbname)
+        {
+            string description = null;
+            // The loop does not stop at the first match, so if a name appears twice the last row
+            // wins. Every row needs at least three entries, or indexing info[2] throws. Returns
+            // null when nothing matches.
+            foreach (string[] info in normalOverrides)
+            {
+                if (cbname == info[1])
+                {
+                    description = info[2];
+                }
+            }
+            return description;
+        }
+
+        //gets button description from its name
+        public string getButtonDescription(string buttonName)
+        {
+            string description = null;
+            // The last matching row wins. Returns null for unknown names.
+            foreach (string[] info in buttonStatus)
+            {
+                if (buttonName == info[0])
+                {
+                    description = info[1];
+                }
+            }
+            return description;
+        }
+
+        //get checkbox description from its name
+        public string getCheckboxDescription(string checkboxName)
+        {
+            string description = null;
+            // The last matching row wins; "deleteScoreboard" appears twice, so its second
+            // description is returned.
+            foreach (string[] info in checkboxStatus)
+            {
+                if (checkboxName == info[0])
+                {
+                    description = info[1];
+                }
+            }
+            return description;
+        }
+
+        //checks if ToonHUD is downloaded
+        private bool hudDownloaded()
+        {
+            return toonhud.folderExists(Properties.Settings.Default.dataFolder + "/toonhud");
+        }
+
+        //checks if updater is run for the first time
+        private bool newInstallation()
+        {
+            // An empty installedVersion is treated as the first run.
+            if (Properties.Settings.Default.installedVersion == "")
+            {
+                return true;
+            }
+            return false;
+        }
+        //declare ToonHUD as enabled
+        public void checkEnable()
+        {
+            // The checkbox, its label and the saved setting are changed together, so the UI and
+            // the stored state match.
+            hudOnOff.Checked = true;
+            hudOnOff.Text = "HUD enabled";
+            Properties.Settings.Default.enabled = true;
+            Properties.Settings.Default.Save();
+        }
+        //declare ToonHUD as disabled
+        public void checkDisable()
+        {
+            hudOnOff.Checked = false;
+            hudOnOff.Text = "HUD disabled";
+            Properties.Settings.Default.enabled = false;
+            Properties.Settings.Default.Save();
+        }
+        //install ToonHUD into TF2 custom folder
+        public void enableToonHUD()
+        {
+            // Any existing copy in the custom folder is removed first so the moved files replace
+            // it rather than merge with stale ones.
+            if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + "/toonhud"))
+            {
+                toonhud.deleteToonHUD();
+            }
+            toonhud.moveToonHUD(Properties.Settings.Default.dataFolder, Properties.Settings.Default.customFolderPath);
+            // The enabled flag is saved only after the move, so a throw during the move leaves the
+            // previous state saved.
+            checkEnable();
+        }
+        //delete ToonHUD from TF2 custom folder if it exists
+        public void disableToonHUD()
+        {
+            if (toonhud.folderExists(Properties.Settings.Default.customFolderPath + "/toonhud"))
+            {
+                toonhud.deleteToonHUD();
+            }
+            checkDisable();
+        }
+        //Download a new zip and switch buttons to install mode
+        public void downloadToonHUD(string server)
+        {
+            status("Deleting data folder...");
+            // The old data folder is wiped first so files from a previous download cannot mix with
+            // the new archive.
+            toonhud.deleteDataFolder();
+            status("Creating data folder...");
+            // The creation is guarded in case the delete above left the folder in place.
+            if (!toonhud.folderExists(Properties.Settings.Default.dataFolder))
+            {
+                toonhud.createDataFolder();
+            }
+            status("Downloading...");
+            progressBar.Visible = true;
+            WebClient webClient = new WebClient();
+            try
+            {
+                webClient.DownloadProgressChanged += (s, e) =>
+                {
+                    progressBar.Value = e.ProgressPercentage;
+                };
+            }
+            catch
+            {
+                toonhud.error("Oh noes! Downloading problems! :S");
+            }
+            // This handler runs once the asynchronous download ends, including on failure or
+            // cancellation. A missing or broken zip then throws in ZipFile.Read and ends up in the
+            // catch below.
+            webClient.DownloadFileCompleted += (s, e) =>
+            {
+                try {
+                    using (ZipFile zip = ZipFile.Read(Properties.Settings.Default.dataFolder + "/ToonHUD.zip"))
+                    {
+                        status("Extracting...");
+                        foreach (ZipEntry e2 in zip)
+                        {
+                            // Entries that would land outside the data folder are skipped silently
+                            // rather than aborting the whole extraction.
+                            if (!entryStaysInFolder(Properties.Settings.Default.dataFolder, e2.FileName))
+                            {
+                                continue;
+                            }
+                            e2.Extract(Properties.Settings.Default.dataFolder);
+                        }
+                    }
+                    status("Enabling Default preset...");
+                    // The Default preset is applied only after every entry is extracted, because
+                    // it is read from the freshly extracted updaterPresets folder.
+                    toonhud.readConfigFile(Properties.Settings.Default.dataFolder + "/updaterPresets/Default.txt", true);
+                    progressBar.Visible = false;
+                    buttonStatusSwitch("installCompleted");
+                }
+                catch
+                {
+                    status("Error extracting files. Please download again.");
+                    progressBar.Visible = false;
+                    // Leaving updated false keeps the front page button in download mode, so the
+                    // next click downloads again instead of launching the game.
+                    updated = false;
+                }
+            };
+            // DownloadFileAsync returns at once. The progress and completion handlers must already
+            // be attached here, or early progress and the completion event would be missed.
+            webClient.DownloadFileAsync(new Uri(server), Properties.Settings.Default.dataFolder + "/ToonHUD.zip");
+        }
+        //checks that a zip entry resolves to a location inside the given folder
+        private static bool entryStaysInFolder(string baseFolder, string entryName)
+        {
+            // Resolves the base to an absolute path and forces exactly one trailing separator, so
+            // the prefix test below cannot accept a sibling folder whose name merely starts with
+            // the same text. Example: base "C:\data" becomes "C:\data\", so "C:\data2\x" is not
+            // accepted. An empty or null base falls back to the current directory.
+            string basePath = Path.GetFullPath(string.IsNullOrEmpty(baseFolder) ? "." : baseFolder)
+                .TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            // Combining and then resolving collapses ".." segments in the entry name, so
+            // "..\evil.txt" resolves outside the base and fails the check. An absolute entry name
+            // replaces the base entirely in Path.Combine and is also rejected.
+            string target = Path.GetFullPath(Path.Combine(basePath, entryName));
+            // The comparison ignores case because Windows paths are case-insensitive; a
+            // case-sensitive check would reject valid entries that differ only in drive letter or
+            // folder case.
+            return target.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
+        }
+        //updates status/description text
+        public void status(string msg)
+        {
+            descriptionLabel.Text = msg;
+        }
+        //gets the list of servers to download ToonHUD from
+        private string[] getServer()
+        {
+            return new string[] {
+                Properties.Settings.Default.url_ToonHUD_1,
+                Properties.Settings.Default.url_ToonHUD_2,
+                Properties.Settings.Default.url_ToonHUD_3,
+                Properties.Settings.Default.url_ToonHUD_4
+            };
+        }
+        //download from server if server is online
+        private void downloadFromServer()
+        {
+            string[] servers = getServer();
+            // Mirrors are tried in fixed order and only the first one that answers is used. A
+            // mirror that answers the check but then fails mid-download is not retried with the
+            // next one.
+            if (toonhud.checkURL(servers[0]))
+            {
+                downloadToonHUD(servers[0]);
+            }
+            else if (toonhud.checkURL(servers[1]))
+            {
+                downloadToonHUD(servers[1]);
+            }
+            else if (toonhud.checkURL(servers[2]))
+            {
+                downloadToonHUD(servers[2]);
+            }
+            else if (toonhud.checkURL(servers[3]))
+            {
+                downloadToonHUD(servers[3]);
+            }
+            else //error: server did not respond
+            {
+                toonhud.error("Oh no! A download failure! :(");
+            }
+        }
+
+        private void frontPageSaveButton_Click(object sender, EventArgs e)
+        {
+            //update inside save button
+            if (!updated)
+            {
+                downloadFromServer();
+            }
+            else
+            {
+                // Once an update has finished, the same button launches the game through the Steam
+                // URL protocol and then closes the updater.
+                Process.Start("steam://rungameid/440");
+                System.Windows.Forms.Application.Exit();
+            }
+            // Both save buttons are disabled after any click, whether a download starts or the
+            // game launches, so a second click cannot start a parallel download while one is in
+            // progress.
+            frontPageSaveButton.Enabled = false;
+            settingsSaveButton.Enabled = false;
+        }
+
+        //enables/disables settings page download/save button depending on made changes (aspect ratio, folder path...)
+        private void enableOrDisableDownloadButton ()
+        {
+            // "Change custom folder" applies only when the HUD is already downloaded, a new folder
+            // was picked that differs from the saved one, and the aspect ratio radio still matches
+            // the saved ratio. This means only the folder has changed.
+            if (hudDownloaded() && folderBrowserDialog1.SelectedPath != "" &&
+                Properties.Settings.Default.customFolderPath != folderBrowserDialog1.SelectedPath &&
+                ((Properties.Settings.Default.selectedAspectRatio == "16:9" && aspectratio169.Checked) ||
+                (Properties.Settings.Default.selectedAspectRatio == "16:10" && aspectratio1610.Checked) ||
+                (Properties.Settings.Default.selectedAspectRatio == "4:3" && aspectratio43.Checked))
+                )
+            {
+                settingsSaveButton.Text = "Change custom folder";
+                settingsSaveButton.Enabled = true;
+            }
+            else
+            {
+                // Download is offered only with a connection, no local copy, and an existing
+                // target folder, either saved or just picked.
+                if (toonhud.connection() && !hudDownloaded() &&
+                    (toonhud.folderExists(Properties.Settings.Default.customFolderPath) || toonhud.folderExists(folderBrowserDialog1.SelectedPath))
+                    )
+                {
+                    settingsSaveButton.Text = "Download";
+                    settingsSaveButton.Enabled = true;
+                }
+                else if (hudDownloaded() && toonhud.folderExists(folderPathLabel.Text) && 
+                    (Properties.Settings.Default.customFolderPath != folderPathLabel.Text ||
+                    (Properties.Settings.Default.selectedAspectRatio != "16:9" && aspectratio169.Checked) ||
+                    (Properties.Settings.Default.selectedAspectRatio != "16:10" && aspectratio1610.Checked) ||
+                    (Properties.Settings.Default.selectedAspectRatio != "4:3" && aspectratio43.Checked)
+                    )
+                )
+                {
+                    settingsSaveButton.Text = "Save";
+                    settingsSaveButton.Enabled = true;
+                }
+                else
+                {
+                    // If nothing qualifies, the button keeps the label that fits the download
+                    // state but stays disabled.
+                    if (!hudDownloaded())
+                    {
+                        settingsSaveButton.Text = "Download";
+                        settingsSaveButton.Enabled = false;
+                    } else
+                    {
+                        settingsSaveButton.Text = "Save";
+                        settingsSaveButton.Enabled = false;
+                    }
+                }
+            }
+        }
+
+        //selecting a custom color from the color picker
+        public void selectColor(Button button)
+        {
+            colorDlg.AllowFullOpen = true;
+            colorDlg.AnyColor = true;
+            colorDlg.SolidColorOnly = false;
+            if (colorDlg.ShowDialog() == DialogResult.OK)
+            {
+                button.BackColor = colorDlg.Color;
+                // Picking the main colour also tints the window background.
+                if (button.Name == "colorToonhud") this.BackColor = colorDlg.Color;
+            }
+        }
+
+        //updates settings page after loading
+        public void updateSettingsPage()
+        {
+            //aspect ratio radio boxes
+            if (Properties.Settings.Default.selectedAspectRatio == "16:9")
+            {
+                aspectratio169.Checked = true;
+            }
+            else if (Properties.Settings.Default.selectedAspectRatio == "16:10")
+            {
+                aspectratio1610.Checked = true;
+            }
+            else if (Properties.Settings.Default.selectedAspectRatio == "4:3")
+            {
+                aspectratio43.Checked = true;
+            }
+            //custom folder path
+            folderPathLabel.Text = Properties.Settings.Default.customFolderPath;
+            // The open-folder button is shown only once a path exists; it is never hidden here
+            // again.
+            if (folderPathLabel.Text != "") openCustomFolderButton.Visible = true;
+        }
+
+        //loads colors to color buttons
+        public void setColorWindow(Color color, Button button)
+        {
+            // Color.Empty means no colour was saved, so the button's current colour is kept.
+            if (color != Color.Empty)
+            {
+                button.BackColor = color;
+            }
+        }
+    }
 }

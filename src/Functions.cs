@@ -1067,8 +1067,8 @@ namespace ToonHUD_Updater
             // returns null for it.
             found.Add("");
 
-            foreach (FontFamily _fontFamily in FontFamily.Families) {
-                found.Add(_fontFamily.Name);
+            foreach (FontFamily fontFamily in FontFamily.Families) {
+                found.Add(fontFamily.Name);
             }
 
             return found;
@@ -1102,9 +1102,9 @@ namespace ToonHUD_Updater
 
                 if (File.Exists(zipstring))
                 {
-                    using (ZipFile zip1 = ZipFile.Read(zipstring))
+                    using (ZipFile zip = ZipFile.Read(zipstring))
                     {
-                        foreach (ZipEntry e in zip1)
+                        foreach (ZipEntry e in zip)
                         {
                             // Entries whose resolved path falls outside the data folder are
                             // skipped, so a name such as "../x" never writes above extractPath.

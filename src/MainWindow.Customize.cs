@@ -500,9 +500,9 @@ namespace ToonHUD_Updater
         {
             // The sender must be a CheckBox. The preview image is looked up in the resources by
             // the control's name, and a name with no matching resource gives a null image.
-            CheckBox pic = sender as CheckBox;
-            fixImage.Image = (Image)Properties.Resources.ResourceManager.GetObject(pic.Name);
-            status(getOverrideDescription(pic.Name));
+            CheckBox checkbox = sender as CheckBox;
+            fixImage.Image = (Image)Properties.Resources.ResourceManager.GetObject(checkbox.Name);
+            status(getOverrideDescription(checkbox.Name));
         }
         private void resetHealColor_MouseEnter(object sender, EventArgs e)
         {
@@ -718,15 +718,15 @@ namespace ToonHUD_Updater
         private void ButtonAddStatus_MouseEnter(object sender, EventArgs e)
         {
             // The sender must be a Button. Its Name is the key for the description text.
-            Button pic = sender as Button;
-            status(getButtonDescription(pic.Name));
+            Button button = sender as Button;
+            status(getButtonDescription(button.Name));
         }
 
         private void CheckboxAddStatus_MouseEnter(object sender, EventArgs e)
         {
             // The sender must be a CheckBox. Its Name is the key for the description text.
-            CheckBox pic = sender as CheckBox;
-            status(getCheckboxDescription(pic.Name));
+            CheckBox checkbox = sender as CheckBox;
+            status(getCheckboxDescription(checkbox.Name));
         }           
 
         //Status stuff
@@ -783,17 +783,17 @@ namespace ToonHUD_Updater
             // The sender must be a NumericUpDown. Names not listed leave info empty, which clears
             // the status text.
             string info = "";
-            NumericUpDown pic = sender as NumericUpDown;
-            if (pic.Name == "primaryFontTinyTall") info = "Used in at least: Target health value";
-            if (pic.Name == "primaryFontSmallTall") info = "Used in at least: Main menu, class selection and time panel (in centered mode)";
-            if (pic.Name == "primaryFontMediumTall") info = "Used in at least: Ammo in reserve, heads taken, crits, metal value, time panel (in default mode)";
-            if (pic.Name == "primaryFontBigTall") info = "Used in at least: Winpanel and scoreboard scores";
-            if (pic.Name == "primaryFontHugeTall") info = "Used in at least: Health and ammo value";
-            if (pic.Name == "secondaryFontTinyTall") info = "Used in at least: Building status";
-            if (pic.Name == "secondaryFontSmallTall") info = "Used in at least: Target name, respawn timer, MOTD text, difficulty label in MvM scoreboard";
-            if (pic.Name == "secondaryFontMediumTall") info = "Used in at least: Player count in scoreboard";
-            if (pic.Name == "secondaryFontBigTall") info = "Not used anywhere at the moment.";
-            if (pic.Name == "secondaryFontHugeTall") info = "Not used anywhere at the moment.";
+            NumericUpDown field = sender as NumericUpDown;
+            if (field.Name == "primaryFontTinyTall") info = "Used in at least: Target health value";
+            if (field.Name == "primaryFontSmallTall") info = "Used in at least: Main menu, class selection and time panel (in centered mode)";
+            if (field.Name == "primaryFontMediumTall") info = "Used in at least: Ammo in reserve, heads taken, crits, metal value, time panel (in default mode)";
+            if (field.Name == "primaryFontBigTall") info = "Used in at least: Winpanel and scoreboard scores";
+            if (field.Name == "primaryFontHugeTall") info = "Used in at least: Health and ammo value";
+            if (field.Name == "secondaryFontTinyTall") info = "Used in at least: Building status";
+            if (field.Name == "secondaryFontSmallTall") info = "Used in at least: Target name, respawn timer, MOTD text, difficulty label in MvM scoreboard";
+            if (field.Name == "secondaryFontMediumTall") info = "Used in at least: Player count in scoreboard";
+            if (field.Name == "secondaryFontBigTall") info = "Not used anywhere at the moment.";
+            if (field.Name == "secondaryFontHugeTall") info = "Not used anywhere at the moment.";
             status(info);
         }
 

@@ -2,7 +2,7 @@ namespace ToonHUD_Updater
 {
     public partial class MainWindow
     {
-        private void InitializeComponentPart3()
+        private void InitializeColors()
         {
             this.resetOpacityTextShadow.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.resetOpacityTextShadow.Location = new System.Drawing.Point(557, 369);

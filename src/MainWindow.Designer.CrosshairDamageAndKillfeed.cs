@@ -9,7 +9,7 @@ namespace ToonHUD_Updater
         /// <summary>
         /// Reset buttons' Tag holds their color button's Name; opacity boxes share its Tag.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeCrosshairDamageAndKillfeed()
         {
             label16.Name = "label16";
             label16.Size = new Size(113, 25);

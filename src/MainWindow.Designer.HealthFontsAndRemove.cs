@@ -13,7 +13,7 @@ namespace ToonHUD_Updater
         /// Each reset button's Tag names its colour button and shares that button's default
         /// BackColor.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeHealthFontsAndRemove()
         {            
             colorIQCCollectors.UseVisualStyleBackColor = false;
             colorIQCCollectors.Click += new System.EventHandler(this.selectColor_Click);

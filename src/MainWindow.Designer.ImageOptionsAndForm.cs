@@ -5,7 +5,7 @@ namespace ToonHUD_Updater
 {
     public partial class MainWindow : Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeImageOptionsAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainWindow));
             // 
@@ -392,7 +392,7 @@ namespace ToonHUD_Updater
             this.MinimumSize = new System.Drawing.Size(999, 705);
             this.Name = "MainWindow";
             this.Text = "ToonHUD";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainWindow_Load);
             this.mainMenu.ResumeLayout(false);
             this.tab_settings.ResumeLayout(false);
             this.tab_settings.PerformLayout();

@@ -17,7 +17,7 @@ namespace ToonHUD_Updater
         /// <summary>
         /// Every control field must already exist; this only sets layout, defaults and handlers.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeMenusAndFrontPage()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainWindow));
             this.kfFontPanel.Controls.Add(this.killfeedFontWeight);

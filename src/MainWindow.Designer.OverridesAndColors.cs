@@ -12,7 +12,7 @@ namespace ToonHUD_Updater
         /// <summary>
         /// Reset buttons' Tag names their swatch; opacity boxes share the swatch's Tag.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeOverridesAndColors()
         {
             #region Events 2
 

@@ -11,8 +11,8 @@ namespace ToonHUD_Updater
     public partial class MainWindow : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Creates every control and suspends layout before calling InitializeComponentPart2
-        /// through Part7.
+        /// Creates every control and suspends layout before calling the methods that lay out
+        /// each page, from InitializeOverridesAndColors to InitializeImageOptionsAndForm.
         /// </summary>
         private void InitializeComponent()
         {
@@ -743,7 +743,7 @@ namespace ToonHUD_Updater
             this.openCustomFolderButton.Text = "Open custom folder";
             this.openCustomFolderButton.UseVisualStyleBackColor = true;
             this.openCustomFolderButton.Visible = false;
-            this.openCustomFolderButton.Click += new System.EventHandler(this.button8_Click);
+            this.openCustomFolderButton.Click += new System.EventHandler(this.openCustomFolderButton_Click);
 
             // folderPathTitleLabel
 
@@ -1072,12 +1072,12 @@ namespace ToonHUD_Updater
             this.fixStickybombCounter.UseVisualStyleBackColor = true;
             this.fixStickybombCounter.Click += new System.EventHandler(this.fixStickybombCounter_Click);
             this.fixStickybombCounter.MouseEnter += new System.EventHandler(this.override_MouseEnter);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeOverridesAndColors();
+            this.InitializeColors();
+            this.InitializeHealthFontsAndRemove();
+            this.InitializeCrosshairDamageAndKillfeed();
+            this.InitializeMenusAndFrontPage();
+            this.InitializeImageOptionsAndForm();
         }
     }
 }

@@ -449,7 +449,7 @@ namespace ToonHUD_Updater
             colorKillfeedIcon.BackColor = colorKillfeedIconReset.BackColor;
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void openCustomFolderButton_Click(object sender, EventArgs e)
         {
             // Opens the stored custom folder path with the shell; the path is used exactly as
             // saved in the settings.

@@ -508,7 +508,7 @@ namespace ToonHUD_Updater
 
 
         /* HERE STARTS THE UI-MAGIC */
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainWindow_Load(object sender, EventArgs e)
         {
             // A new installation starts from reset settings before anything reads them.
             if (newInstallation())

@@ -465,15 +465,15 @@ namespace ToonHUD_Updater
                     using (ZipFile zip = ZipFile.Read(Properties.Settings.Default.dataFolder + "/ToonHUD.zip"))
                     {
                         status("Extracting...");
-                        foreach (ZipEntry e2 in zip)
+                        foreach (ZipEntry entry in zip)
                         {
                             // Entries that would land outside the data folder are skipped silently
                             // rather than aborting the whole extraction.
-                            if (!entryStaysInFolder(Properties.Settings.Default.dataFolder, e2.FileName))
+                            if (!entryStaysInFolder(Properties.Settings.Default.dataFolder, entry.FileName))
                             {
                                 continue;
                             }
-                            e2.Extract(Properties.Settings.Default.dataFolder);
+                            entry.Extract(Properties.Settings.Default.dataFolder);
                         }
                     }
                     status("Enabling Default preset...");
@@ -520,7 +520,7 @@ namespace ToonHUD_Updater
             descriptionLabel.Text = msg;
         }
         //gets the list of servers to download ToonHUD from
-        private string[] getServer()
+        private string[] getServers()
         {
             return new string[] {
                 Properties.Settings.Default.url_ToonHUD_1,
@@ -532,7 +532,7 @@ namespace ToonHUD_Updater
         //download from server if server is online
         private void downloadFromServer()
         {
-            string[] servers = getServer();
+            string[] servers = getServers();
             // Mirrors are tried in fixed order and only the first one that answers is used. A
             // mirror that answers the check but then fails mid-download is not retried with the
             // next one.

@@ -9,7 +9,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Drawing;
-using System.Drawing.Text;
 using Ionic.Zip;
 
 namespace ToonHUD_Updater
@@ -395,11 +394,11 @@ namespace ToonHUD_Updater
                     {
                         if (searchString(line, "// Button icon color"))
                         {
-                            edited.Append(changeValue(line, RGB((Color)Properties.Settings.Default.colorButtonText) + " 255") + "\r\n");
+                            edited.Append(changeValue(line, RGB(Properties.Settings.Default.colorButtonText) + " 255") + "\r\n");
                         }
                         else if (searchString(line, "// Button icon hover color"))
                         {
-                            edited.Append(changeValue(line, RGB((Color)Properties.Settings.Default.colorButtonHoverText) + " 255") + "\r\n");
+                            edited.Append(changeValue(line, RGB(Properties.Settings.Default.colorButtonHoverText) + " 255") + "\r\n");
                         }
                         else
                         {
@@ -666,8 +665,7 @@ namespace ToonHUD_Updater
         {
             // Only the first three space-separated numbers after a quote are replaced, so an alpha
             // value that follows them is left unchanged.
-            string edited = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(color));
-            return edited;
+            return Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(color));
         }
         /// <summary>
         /// Edits opacity of a line to a given value
@@ -695,8 +693,7 @@ namespace ToonHUD_Updater
         {
             // The whole "tall" key and value are rewritten with three tabs between them, so the
             // original spacing on that line is not kept.
-            string edited = Regex.Replace(line, "\"tall\"(.*)\"([0-9]*)\"", "\"tall\"\t\t\t\"" + tall + "\"");
-            return edited;
+            return Regex.Replace(line, "\"tall\"(.*)\"([0-9]*)\"", "\"tall\"\t\t\t\"" + tall + "\"");
         }
 
         /// <summary>
@@ -969,7 +966,7 @@ namespace ToonHUD_Updater
                     {
                         if (Regex.IsMatch(line, "// Chat color") && Properties.Settings.Default.colorChat != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorChat));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorChat));
                             edited.Append(replacement + "\r\n");
                             continue;
                         }
@@ -1003,42 +1000,42 @@ namespace ToonHUD_Updater
                     {
                         if (Regex.IsMatch(line, "// ToonHUD color") && Properties.Settings.Default.colorToonhud != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorToonhud));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorToonhud));
                             edited.Append(replacement + "\r\n");
                         }
                         else if (Regex.IsMatch(line, "// Sourcescheme bg color") && Properties.Settings.Default.colorSourceSchemeBg != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorSourceSchemeBg));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorSourceSchemeBg));
                             edited.Append(replacement + "\r\n");
                         }
                         else if (Regex.IsMatch(line, "// Sourcescheme text color") && Properties.Settings.Default.colorSourceSchemeText != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorSourceSchemeText));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorSourceSchemeText));
                             edited.Append(replacement + "\r\n");
                         }
                         else if (Regex.IsMatch(line, "// Sourcescheme selected text color") && Properties.Settings.Default.colorSourceSchemeSelectedText != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorSourceSchemeSelectedText));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorSourceSchemeSelectedText));
                             edited.Append(replacement + "\r\n");
                         }
                         else if (Regex.IsMatch(line, "// Button bg color") && Properties.Settings.Default.colorButtonBg != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorButtonBg));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorButtonBg));
                             edited.Append(replacement + "\r\n");
                         }
                         else if (Regex.IsMatch(line, "// Button hover bg color") && Properties.Settings.Default.colorButtonHoverBg != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorButtonHoverBg));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorButtonHoverBg));
                             edited.Append(replacement + "\r\n");
                         }
                         else if (Regex.IsMatch(line, "// Button text color") && Properties.Settings.Default.colorButtonText != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorButtonText));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorButtonText));
                             edited.Append(replacement + "\r\n");
                         }
                         else if (Regex.IsMatch(line, "// Button hover text color") && Properties.Settings.Default.colorButtonHoverText != System.Drawing.Color.Empty)
                         {
-                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB((Color)Properties.Settings.Default.colorButtonHoverText));
+                            replacement = Regex.Replace(line, "\"([0-9]*) ([0-9]*) ([0-9]*)", "\"" + RGB(Properties.Settings.Default.colorButtonHoverText));
                             edited.Append(replacement + "\r\n");
                         }
                         else
@@ -1081,13 +1078,7 @@ namespace ToonHUD_Updater
         /// <returns></returns>
         public string RGB(Color color)
         {
-            string R = color.R.ToString();
-            string G = color.G.ToString();
-            string B = color.B.ToString();
-
-            string rgb = R + " " + G + " " + B;
-
-            return rgb;
+            return color.R + " " + color.G + " " + color.B;
         }
 
         /// <summary>
@@ -1271,13 +1262,7 @@ namespace ToonHUD_Updater
         /// <returns></returns>
         public bool folderExists(string folderPath)
         {
-            bool exists = Directory.Exists(folderPath);
-
-            if (exists)
-            {
-                return true;
-            }
-            return false;
+            return Directory.Exists(folderPath);
         }
 
         /// <summary>
@@ -1338,9 +1323,7 @@ namespace ToonHUD_Updater
                 using (Stream stream = client.OpenRead(Properties.Settings.Default.baseurl + "changelog.php?v=" + Properties.Settings.Default.checkedVersion))
                 using (StreamReader reader = new StreamReader(stream))
                 {
-                    String content = reader.ReadToEnd();
-
-                    return content;
+                    return reader.ReadToEnd();
                 }
             }
             catch

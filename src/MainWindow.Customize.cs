@@ -1,5 +1,3 @@
-using Ionic.Zip;
-using Microsoft.Win32;
 using System;
 using System.Configuration;
 using System.Diagnostics;
@@ -621,8 +619,8 @@ namespace ToonHUD_Updater
             {
                 customFontPanel.Visible = false;
                 //Or its too large. Use default windows.
-                this.primaryFontLabel.Font = new Font("Microsoft Sans Serif", (float)12, FontStyle.Regular);
-                this.secondaryFontLabel.Font = new Font("Microsoft Sans Serif", (float)12, FontStyle.Regular);
+                this.primaryFontLabel.Font = new Font("Microsoft Sans Serif", 12, FontStyle.Regular);
+                this.secondaryFontLabel.Font = new Font("Microsoft Sans Serif", 12, FontStyle.Regular);
             }
         }
         /// <summary>
@@ -746,8 +744,7 @@ namespace ToonHUD_Updater
         private void selectColor_Click(object sender, EventArgs e)
         {            
             // One handler serves every colour button. The clicked button itself is passed on.
-            Button cButton = sender as Button;
-            selectColor(cButton);
+            selectColor(sender as Button);
         }
 
         //---Opacity Text Fields---

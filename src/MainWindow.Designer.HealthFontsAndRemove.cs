@@ -1,9 +1,4 @@
-using System;
 using System.Windows.Forms;
-using System.Drawing;
-using Ionic.Zip;
-using Microsoft.Win32;
-using System.Runtime.InteropServices;
 
 namespace ToonHUD_Updater
 {

@@ -1,13 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Text;
 using System.Windows.Forms;
-using Ionic.Zip;
-using Microsoft.Win32;
-using System.Security.Cryptography;
-using System.Drawing.Drawing2D;
-using System.Media;
 
 namespace ToonHUD_Updater
 {

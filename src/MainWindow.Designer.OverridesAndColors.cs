@@ -1,10 +1,3 @@
-using System;
-using System.Windows;
-using System.Windows.Forms;
-using System.Drawing;
-using System.Security.Cryptography;
-using Ionic.Zip;
-
 namespace ToonHUD_Updater
 {
     public partial class MainWindow : System.Windows.Forms.Form
@@ -14,11 +7,7 @@ namespace ToonHUD_Updater
         /// </summary>
         private void InitializeOverridesAndColors()
         {
-            #region Events 2
-
             fixStickybombCounter.MouseLeave += new System.EventHandler(override_MouseLeave);
-
-            #endregion
             // 
             // fixCustomTargetID
             // 

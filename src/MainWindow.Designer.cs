@@ -1,10 +1,4 @@
-using System;
-using System.Linq;
 using System.Windows.Forms;
-using System.IO;
-using Ionic.Zip;
-
-using System.Drawing;
 
 namespace ToonHUD_Updater
 {

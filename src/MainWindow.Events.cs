@@ -1,9 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
-using System.Collections.Generic;
-using System.Drawing.Drawing2D;
-using System.Resources;
 using System.Windows.Forms;
 
 namespace ToonHUD_Updater

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Ionic.Zip;
-using System.Media;
 using System.Collections.Generic;
 
 namespace ToonHUD_Updater
@@ -48,8 +46,8 @@ namespace ToonHUD_Updater
                 fixOverhealCross.Checked = true;
             }
 
-            healthCrossGrow.Value = (decimal)Properties.Settings.Default.healthCrossGrow;
-            healthCrossWarningPercent.Value = (decimal)Properties.Settings.Default.healthCrossWarningPercent;
+            healthCrossGrow.Value = Properties.Settings.Default.healthCrossGrow;
+            healthCrossWarningPercent.Value = Properties.Settings.Default.healthCrossWarningPercent;
 
             // Neither small nor big saved means medium, the middle size.
             if (!Properties.Settings.Default.fixSmallHealthBar && !Properties.Settings.Default.fixBigHealthBar)
@@ -164,7 +162,7 @@ namespace ToonHUD_Updater
                 teamIndicatorNone.Checked = true;
             }
 
-            hitmarkerFadeoutTime.Value = (decimal)Properties.Settings.Default.hitmarkerFadeoutTime;
+            hitmarkerFadeoutTime.Value = Properties.Settings.Default.hitmarkerFadeoutTime;
 
             damageAccountCustomPanel.Visible = false;
 
@@ -248,13 +246,13 @@ namespace ToonHUD_Updater
             closedCaptionsFontTextbox.Text = Properties.Settings.Default.closedCaptionsFont;
 
             // Killfeed
-            killfeedCornerRadius.Value = (decimal)Properties.Settings.Default.killfeedCornerRadius;
-            killfeedLineHeight.Value = (decimal)Properties.Settings.Default.killfeedLineHeight;
-            killfeedLineSpacing.Value = (decimal)Properties.Settings.Default.killfeedLineSpacing;
-            killfeedDeathNotices.Value = (decimal)Properties.Settings.Default.killfeedDeathNotices;
+            killfeedCornerRadius.Value = Properties.Settings.Default.killfeedCornerRadius;
+            killfeedLineHeight.Value = Properties.Settings.Default.killfeedLineHeight;
+            killfeedLineSpacing.Value = Properties.Settings.Default.killfeedLineSpacing;
+            killfeedDeathNotices.Value = Properties.Settings.Default.killfeedDeathNotices;
             killfeedFontTextbox.Text = Properties.Settings.Default.killfeedFont;
-            killfeedFontSize.Value = (decimal)Properties.Settings.Default.killfeedFontSize;
-            killfeedFontWeight.Value = (decimal)Properties.Settings.Default.killfeedFontWeight;
+            killfeedFontSize.Value = Properties.Settings.Default.killfeedFontSize;
+            killfeedFontWeight.Value = Properties.Settings.Default.killfeedFontWeight;
 
             // An empty saved position leaves the designer default in the textbox.
             if (Properties.Settings.Default.killfeedXpos != "")
@@ -280,89 +278,89 @@ namespace ToonHUD_Updater
             // Font tall fix
             if (Properties.Settings.Default.primaryFontHugeTall != 0)
             {
-                primaryFontHugeTall.Value = (decimal)Properties.Settings.Default.primaryFontHugeTall; 
+                primaryFontHugeTall.Value = Properties.Settings.Default.primaryFontHugeTall; 
             }
 
             if (Properties.Settings.Default.primaryFontBigTall != 0)
             {
-                primaryFontBigTall.Value = (decimal)Properties.Settings.Default.primaryFontBigTall;
+                primaryFontBigTall.Value = Properties.Settings.Default.primaryFontBigTall;
             }
 
             if (Properties.Settings.Default.primaryFontMediumTall != 0)
             {
-                primaryFontMediumTall.Value = (decimal)Properties.Settings.Default.primaryFontMediumTall;
+                primaryFontMediumTall.Value = Properties.Settings.Default.primaryFontMediumTall;
             }
 
             if (Properties.Settings.Default.primaryFontSmallTall != 0)
             {
-                primaryFontSmallTall.Value = (decimal)Properties.Settings.Default.primaryFontSmallTall;
+                primaryFontSmallTall.Value = Properties.Settings.Default.primaryFontSmallTall;
             }
 
             if (Properties.Settings.Default.primaryFontTinyTall != 0)
             {
-                primaryFontTinyTall.Value = (decimal)Properties.Settings.Default.primaryFontTinyTall;
+                primaryFontTinyTall.Value = Properties.Settings.Default.primaryFontTinyTall;
             }
 
             if (Properties.Settings.Default.secondaryFontHugeTall != 0)
             {
-                secondaryFontHugeTall.Value = (decimal)Properties.Settings.Default.secondaryFontHugeTall;
+                secondaryFontHugeTall.Value = Properties.Settings.Default.secondaryFontHugeTall;
             }
 
             if (Properties.Settings.Default.secondaryFontBigTall != 0)
             {
-                secondaryFontBigTall.Value = (decimal)Properties.Settings.Default.secondaryFontBigTall;
+                secondaryFontBigTall.Value = Properties.Settings.Default.secondaryFontBigTall;
             }
 
             if (Properties.Settings.Default.secondaryFontMediumTall != 0)
             {
-                secondaryFontMediumTall.Value = (decimal)Properties.Settings.Default.secondaryFontMediumTall;
+                secondaryFontMediumTall.Value = Properties.Settings.Default.secondaryFontMediumTall;
             }
 
             if (Properties.Settings.Default.secondaryFontSmallTall != 0)
             {
-                secondaryFontSmallTall.Value = (decimal)Properties.Settings.Default.secondaryFontSmallTall;
+                secondaryFontSmallTall.Value = Properties.Settings.Default.secondaryFontSmallTall;
             }
 
             if (Properties.Settings.Default.secondaryFontTinyTall != 0)
             {
-                secondaryFontTinyTall.Value = (decimal)Properties.Settings.Default.secondaryFontTinyTall;
+                secondaryFontTinyTall.Value = Properties.Settings.Default.secondaryFontTinyTall;
             }
 
             if (Properties.Settings.Default.damageAccountNormalSize != 0)
             {
-                damageAccountNormalSize.Value = (decimal)Properties.Settings.Default.damageAccountNormalSize;
+                damageAccountNormalSize.Value = Properties.Settings.Default.damageAccountNormalSize;
             }
 
             if (Properties.Settings.Default.damageAccountCritSize != 0)
             {
-                damageAccountCritSize.Value = (decimal)Properties.Settings.Default.damageAccountCritSize;
+                damageAccountCritSize.Value = Properties.Settings.Default.damageAccountCritSize;
             }
 
             if (Properties.Settings.Default.closedCaptionsFontSize != 0)
             {
-                closedCaptionsFontSize.Value = (decimal)Properties.Settings.Default.closedCaptionsFontSize;
+                closedCaptionsFontSize.Value = Properties.Settings.Default.closedCaptionsFontSize;
             }
 
             // killfeedFontSize was already assigned above. This guarded assignment only repeats it
             // when the value is non-zero.
             if (Properties.Settings.Default.killfeedFontSize != 0)
             {
-                killfeedFontSize.Value = (decimal)Properties.Settings.Default.killfeedFontSize;
+                killfeedFontSize.Value = Properties.Settings.Default.killfeedFontSize;
             }
 
             if (Properties.Settings.Default.crosshairTall != 0)
             {
-                crosshairTall.Value = (decimal)Properties.Settings.Default.crosshairTall;
+                crosshairTall.Value = Properties.Settings.Default.crosshairTall;
             }
 
             if (Properties.Settings.Default.crosshairShadowTall != 0)
             {
-                crosshairShadowTall.Value = (decimal)Properties.Settings.Default.crosshairShadowTall;
+                crosshairShadowTall.Value = Properties.Settings.Default.crosshairShadowTall;
             }
 
             if (Properties.Settings.Default.hitmarkerTall != 0)
             {
-                hitmarkerTall.Value = (decimal)Properties.Settings.Default.hitmarkerTall;
+                hitmarkerTall.Value = Properties.Settings.Default.hitmarkerTall;
             }
 
             // Delete Files

@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Net;
-using System.Windows;
 using System.Windows.Forms;
 using Ionic.Zip;
 using System.Diagnostics;
@@ -178,18 +177,15 @@ namespace ToonHUD_Updater
                 {
                     if (control is CheckBox && (control.Name.StartsWith("fix") || control.Name.StartsWith("delete")))
                     {
-                        CheckBox cb = control as CheckBox;
-                        overrideCheckboxes.Add(cb);
+                        overrideCheckboxes.Add((CheckBox)control);
                     }
                     if (control is Button && control.Name.StartsWith("color"))
                     {
-                        Button button = control as Button;
-                        colorButtons.Add(button);
+                        colorButtons.Add((Button)control);
                     }
                     if (control is NumericUpDown && control.Name.StartsWith("opacity"))
                     {
-                        NumericUpDown field = control as NumericUpDown;
-                        opacityFields.Add(field);
+                        opacityFields.Add((NumericUpDown)control);
                     }
                 }
             }
@@ -198,39 +194,33 @@ namespace ToonHUD_Updater
             {
                 if (control is Button && control.Name.StartsWith("color"))
                 {
-                    Button button = control as Button;
-                    colorButtons.Add(button);
+                    colorButtons.Add((Button)control);
                 }
                 if (control is NumericUpDown && control.Name.StartsWith("opacity"))
                 {
-                    NumericUpDown field = control as NumericUpDown;
-                    opacityFields.Add(field);
+                    opacityFields.Add((NumericUpDown)control);
                 }
             }
             foreach (Control control in fontCrosshairShadowPanel.Controls)
             {
                 if (control is Button && control.Name.StartsWith("color"))
                 {
-                    Button button = control as Button;
-                    colorButtons.Add(button);
+                    colorButtons.Add((Button)control);
                 }
                 if (control is NumericUpDown && control.Name.StartsWith("opacity"))
                 {
-                    NumericUpDown field = control as NumericUpDown;
-                    opacityFields.Add(field);
+                    opacityFields.Add((NumericUpDown)control);
                 }
             }
             foreach (Control control in fontHitmarkerPanel.Controls)
             {
                 if (control is Button && control.Name.StartsWith("color"))
                 {
-                    Button button = control as Button;
-                    colorButtons.Add(button);
+                    colorButtons.Add((Button)control);
                 }
                 if (control is NumericUpDown && control.Name.StartsWith("opacity"))
                 {
-                    NumericUpDown field = control as NumericUpDown;
-                    opacityFields.Add(field);
+                    opacityFields.Add((NumericUpDown)control);
                 }
             }
         }
